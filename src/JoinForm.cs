@@ -126,10 +126,6 @@ namespace MiteTro
             workbook.Close(false); // Don't save changes
             excelApplication.Quit(); // Quit Excel
 
-            // Release COM objects
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApplication);
 
 
             DataTable structuredataTable = new DataTable();
@@ -220,10 +216,6 @@ namespace MiteTro
             workbook.Close(false); // Don't save changes
             excelApplication.Quit(); // Quit Excel
 
-            // Release COM objects
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApplication);
 
 
             DataTable structuredataTable = new DataTable();

@@ -27,7 +27,7 @@ namespace MiteTro
             double resultvalue = 0.0;
             try
             {
-                string file_path = Application.StartupPath + "\\Documentation\\FSTAT.csv";
+                string file_path = Application.StartupPath + "/Documentation/FSTAT.csv";
                 StreamReader _read_line = new StreamReader(file_path);
                 int j = 1;
                 string _readline = _read_line.ReadLine();

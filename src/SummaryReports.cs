@@ -325,7 +325,7 @@ namespace MiteTro
                 chart1.ChartAreas["ScatterPlotArea"].AxisY.Title = ylable;
 
 
-                chart1.SaveImage(Application.StartupPath + "\\chart1.png", ChartImageFormat.Png);
+                chart1.SaveImage(Application.StartupPath + "/chart1.png", ChartImageFormat.Png);
             }
             catch (Exception ex)
             {

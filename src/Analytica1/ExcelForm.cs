@@ -237,7 +237,7 @@ namespace MiteTro
                 ConfigureScatterChart(TableFirstColumn, TableSecondColumn, this.correctioncolumnnamelistBox.SelectedItems[0].ToString(), this.correctioncolumnnamelistBox.SelectedItems[1].ToString(), "Scatter Chart for " + this.correctioncolumnnamelistBox.SelectedItems[0].ToString() + "~" + this.correctioncolumnnamelistBox.SelectedItems[1].ToString() + "");
 
                 resultBuilder.Append("</table><hr/>");
-                resultBuilder.Append("<img src='" + Application.StartupPath + "\\chart1.png" + "' alt='scatter chart'/>");
+                resultBuilder.Append("<img src='" + Application.StartupPath + "/chart1.png" + "' alt='scatter chart'/>");
 
 
 
@@ -288,7 +288,7 @@ namespace MiteTro
                 chart1.Series.Add(scatterSeries);
                 chart1.ChartAreas["ScatterPlotArea"].AxisX.Title = xlable;
                 chart1.ChartAreas["ScatterPlotArea"].AxisY.Title = ylable;
-                chart1.SaveImage(Application.StartupPath + "\\chart1.png", ChartImageFormat.Png);
+                chart1.SaveImage(Application.StartupPath + "/chart1.png", ChartImageFormat.Png);
             }
             catch (Exception err)
             {

@@ -23,7 +23,7 @@ namespace MiteTro
 
         private void importToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ExcelImport excelImport = new ExcelImport();
+            ExcelForm excelImport = new ExcelForm();
             excelImport.MdiParent = this;
             excelImport.WindowState = FormWindowState.Maximized;
             excelImport.Show();
@@ -221,7 +221,7 @@ namespace MiteTro
             {
                 path = folderBrowserDialog1.SelectedPath;
             }
-            xlWorkBook.SaveAs(path + @"\output.xls", Type.Missing, Type.Missing, Type.Missing,
+            xlWorkBook.SaveAs(path + @"/output.xls", Type.Missing, Type.Missing, Type.Missing,
                 Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             xlApp.Quit();
         }

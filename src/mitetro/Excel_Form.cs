@@ -304,9 +304,6 @@ namespace MiteTro
 
             xlWorkbook.Close(false, Type.Missing, Type.Missing);
             xlApp.Quit();
-            Marshal.ReleaseComObject(xlWorksheet);
-            Marshal.ReleaseComObject(xlWorkbook);
-            Marshal.ReleaseComObject(xlApp);
 
             DataTable dd = new DataTable();
 
