@@ -2,6 +2,7 @@ using ClosedXML.Excel;
 using MathNet.Numerics.Distributions;
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -119,6 +120,7 @@ namespace MiteTro
         private void ExcelForm_Load(object sender, EventArgs e)
         {
             dataTable=GLClass.dt1;
+            dataTable.DefaultView.ListChanged += dataTable_ListChanged;
             if (dataTable.Rows.Count > 0)
             {
                 dataviewdataGridView.DataSource = dataTable;
@@ -443,6 +445,17 @@ namespace MiteTro
                 }
 
 
+            }
+        }
+
+        // Mono's grid keeps the columns it had when columns of its table are added, removed or renamed,
+        // and fails when it paints one that is gone: bind it anew.
+        private void dataTable_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType >= ListChangedType.PropertyDescriptorAdded && !IsDisposed && dataviewdataGridView.DataSource == dataTable)
+            {
+                dataviewdataGridView.DataSource = null;
+                dataviewdataGridView.DataSource = dataTable;
             }
         }
 

@@ -176,6 +176,11 @@ namespace MiteTro
             statustoolStripStatusLabel.Text = "Upload Excel Files to Merge or Append Activities.";
         }
 
+        private void exitApplicationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private void reportsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SummaryReports summaryReports = new SummaryReports();
@@ -208,7 +213,7 @@ namespace MiteTro
             {
                 xlWorkSheet.Cells[1, i] = data.Columns[i - 1].ColumnName;
             }
-            for (int j = 0; j < data.Rows.Count - 1; j++)
+            for (int j = 0; j < data.Rows.Count; j++)
             {
                 for (int k = 0; k < data.Columns.Count; k++)
                 {

@@ -92,6 +92,7 @@ namespace MiteTro
                 }
 
                 // Remove the original column
+                newColumn.SetOrdinal(dataTable.Columns[columnName].Ordinal); // the new column takes its place
                 dataTable.Columns.Remove(columnName);
 
                 // Change the name of the new column to the corrected name from the parameter
@@ -372,6 +373,7 @@ namespace MiteTro
                     row[newColumn.ColumnName] = ComputedArrary[i];
                     i++;
                 }
+                newColumn.ColumnName = colName;
                 dataviewdataGridView.DataSource = dataTable;
 
                 DataTable newdtstructure = new DataTable();
@@ -379,7 +381,7 @@ namespace MiteTro
                 newdtstructure.Columns.Add("Column Data Type");
                 for (int index = 0; index < GLClass.dt2.Rows.Count; index++)
                 {
-                    if (GLClass.dt2.Rows[index][0] != tempColumnName)
+                    if (GLClass.dt2.Rows[index][0].ToString() != colName)
                     {
                         DataRow datarow1 = newdtstructure.NewRow();
                         datarow1[0] = GLClass.dt2.Rows[index][0];
@@ -389,7 +391,7 @@ namespace MiteTro
                 }
                 for (int index = 0; index < dataTable.Columns.Count; index++)
                 {
-                    if (dataTable.Columns[index].ColumnName == tempColumnName)
+                    if (dataTable.Columns[index].ColumnName == colName)
                     {
                         DataRow datarow = newdtstructure.NewRow();
                         datarow[0] =dataTable.Columns[index].ColumnName;
@@ -433,7 +435,7 @@ namespace MiteTro
             {
                 foreach (DataGridViewRow row in dataviewdataGridView.SelectedRows)
                 {
-                    dataviewdataGridView.Rows.Remove(row);
+                    dataTable.Rows.Remove(((DataRowView)row.DataBoundItem).Row);
                     creatingLog.logentry("Row Removal", DateTime.Now.ToString("dd-MM-yyyy HH:mm"), "Guest", String.Format(" {0} Rows Removed", dataviewdataGridView.SelectedRows.Count));
                     ProcessLogwebBrowser.DocumentText = creatingLog.getLogPage().ToString();
                 }
@@ -578,6 +580,7 @@ namespace MiteTro
                     row[newColumn.ColumnName] = ConditionArrary[i];
                     i++;
                 }
+                newColumn.ColumnName = colName;
                 dataviewdataGridView.DataSource = dataTable;
 
                 DataTable newdtstructure = new DataTable();
