@@ -36,12 +36,6 @@ namespace MiteTro
                 {
                     for (int i = 0; i <= 30; i++)
                     {                        
-
-                        if (df2row == 2)
-                        {
-                            resultvalue = Double.Parse(_readline.Split(',')[df1col]);
-                            break;
-                        }
                         j = j + 1; // line number count
 
                         _readline = _read_line.ReadLine();

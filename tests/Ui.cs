@@ -89,7 +89,7 @@ namespace MiteTro.Tests
             list.ClearSelected();
             foreach (string item in items)
             {
-                list.SelectedItems.Add(item);
+                list.SetSelected(list.Items.IndexOf(item), true);
             }
         }
     }
