@@ -99,6 +99,7 @@ namespace MiteTro
 
             }
             dataTable.Columns.Clear();
+            dataTable.Rows.Clear();
 
             // Define DataTable columns based on the Excel sheet
             for (int col = 1; col <= range.Columns.Count; col++)
@@ -190,6 +191,7 @@ namespace MiteTro
             }
 
             dataTable2.Columns.Clear();
+            dataTable2.Rows.Clear();
             // Define DataTable columns based on the Excel sheet
             for (int col = 1; col <= range.Columns.Count; col++)
             {

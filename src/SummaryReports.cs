@@ -108,7 +108,7 @@ namespace MiteTro
                 chartnumberlistBox.Items.Clear();
 
 
-                for (int i = 0; i < dataTable.Columns.Count - 1; i++)
+                for (int i = 0; i < dataTable.Columns.Count; i++)
                 {
                     if (GLClass.dt2.Rows[i][1].ToString() == "Double")
                     {

@@ -61,6 +61,10 @@ namespace MiteTro.Tests
                     messages.Add((string)text.GetValue(form));
                     form.Close();
                 }
+                else if (form.AcceptButton != null)
+                {
+                    form.AcceptButton.PerformClick();
+                }
                 else
                 {
                     form.DialogResult = DialogResult.OK;
