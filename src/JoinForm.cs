@@ -81,51 +81,56 @@ namespace MiteTro
         {
             // Initialize Excel application and workbook
             Excel.Application excelApplication = new Excel.Application();
-            Excel.Workbook workbook = excelApplication.Workbooks.Open(filePath);
-
-            // Get the first worksheet in the workbook (Assuming data is in the first sheet)
-            Excel.Worksheet worksheet = workbook.Sheets[1];
-
-            // Get the range of data in the worksheet
-            Excel.Range range = worksheet.UsedRange;
-
+            Excel.Workbook workbook = null;
             ArrayList columnNames = new ArrayList();
             ArrayList dataTypes = new ArrayList();
-
-            for (int col = 1; col <= range.Columns.Count; col++)
+            try
             {
-                Type columnDataType = GetColumnDataType(range, col);
-                dataTypes.Add(columnDataType?.Name);
+                workbook = excelApplication.Workbooks.Open(filePath);
 
-            }
-            dataTable.Columns.Clear();
-            dataTable.Rows.Clear();
+                // Get the first worksheet in the workbook (Assuming data is in the first sheet)
+                Excel.Worksheet worksheet = workbook.Sheets[1];
 
-            // Define DataTable columns based on the Excel sheet
-            for (int col = 1; col <= range.Columns.Count; col++)
-            {
-                Type columnDataType = GetColumnDataTypes(range, col);
-                columnNames.Add(range.Cells[1, col].Value2.ToString());
-                dataTable.Columns.Add(range.Cells[1, col].Value2.ToString());
-            }
+                // Get the range of data in the worksheet
+                Excel.Range range = worksheet.UsedRange;
 
-            // Populate DataTable with data from Excel
-            for (int row = 2; row <= range.Rows.Count; row++)
-            {
-                DataRow dataRow = dataTable.NewRow();
                 for (int col = 1; col <= range.Columns.Count; col++)
                 {
-                    dataRow[col - 1] = range.Cells[row, col].Value;
+                    Type columnDataType = GetColumnDataType(range, col);
+                    dataTypes.Add(columnDataType?.Name);
+
                 }
-                dataTable.Rows.Add(dataRow);
+                dataTable.Columns.Clear();
+                dataTable.Rows.Clear();
+
+                // Define DataTable columns based on the Excel sheet
+                for (int col = 1; col <= range.Columns.Count; col++)
+                {
+                    Type columnDataType = GetColumnDataTypes(range, col);
+                    columnNames.Add(range.Cells[1, col].Value2?.ToString() ?? "Column" + col); // a header cell left empty is named by its place
+                    dataTable.Columns.Add((string)columnNames[col - 1]);
+                }
+
+                // Populate DataTable with data from Excel
+                for (int row = 2; row <= range.Rows.Count; row++)
+                {
+                    DataRow dataRow = dataTable.NewRow();
+                    for (int col = 1; col <= range.Columns.Count; col++)
+                    {
+                        dataRow[col - 1] = range.Cells[row, col].Value;
+                    }
+                    dataTable.Rows.Add(dataRow);
+                }
+
+                // Display or use dataTable as needed
+                table1dataGridView.DataSource = dataTable;
             }
-
-            // Display or use dataTable as needed
-            table1dataGridView.DataSource = dataTable;
-
-            // Close Excel workbook and application
-            workbook.Close(false); // Don't save changes
-            excelApplication.Quit(); // Quit Excel
+            finally
+            {
+                // Close Excel workbook and application, however the reading ended
+                workbook?.Close(false); // Don't save changes
+                excelApplication.Quit(); // Quit Excel
+            }
 
 
 
@@ -172,51 +177,56 @@ namespace MiteTro
         {
             // Initialize Excel application and workbook
             Excel.Application excelApplication = new Excel.Application();
-            Excel.Workbook workbook = excelApplication.Workbooks.Open(filePath);
-
-            // Get the first worksheet in the workbook (Assuming data is in the first sheet)
-            Excel.Worksheet worksheet = workbook.Sheets[1];
-
-            // Get the range of data in the worksheet
-            Excel.Range range = worksheet.UsedRange;
-
+            Excel.Workbook workbook = null;
             ArrayList columnNames = new ArrayList();
             ArrayList dataTypes = new ArrayList();
-
-            for (int col = 1; col <= range.Columns.Count; col++)
+            try
             {
-                Type columnDataType = GetColumnDataTypes(range, col);
-                dataTypes.Add(columnDataType?.Name);
+                workbook = excelApplication.Workbooks.Open(filePath);
 
-            }
+                // Get the first worksheet in the workbook (Assuming data is in the first sheet)
+                Excel.Worksheet worksheet = workbook.Sheets[1];
 
-            dataTable2.Columns.Clear();
-            dataTable2.Rows.Clear();
-            // Define DataTable columns based on the Excel sheet
-            for (int col = 1; col <= range.Columns.Count; col++)
-            {
-                Type columnDataType = GetColumnDataType(range, col);
-                columnNames.Add(range.Cells[1, col].Value2.ToString());
-                dataTable2.Columns.Add(range.Cells[1, col].Value2.ToString());
-            }
+                // Get the range of data in the worksheet
+                Excel.Range range = worksheet.UsedRange;
 
-            // Populate DataTable with data from Excel
-            for (int row = 2; row <= range.Rows.Count; row++)
-            {
-                DataRow dataRow = dataTable2.NewRow();
                 for (int col = 1; col <= range.Columns.Count; col++)
                 {
-                    dataRow[col - 1] = range.Cells[row, col].Value;
+                    Type columnDataType = GetColumnDataTypes(range, col);
+                    dataTypes.Add(columnDataType?.Name);
+
                 }
-                dataTable2.Rows.Add(dataRow);
+
+                dataTable2.Columns.Clear();
+                dataTable2.Rows.Clear();
+                // Define DataTable columns based on the Excel sheet
+                for (int col = 1; col <= range.Columns.Count; col++)
+                {
+                    Type columnDataType = GetColumnDataType(range, col);
+                    columnNames.Add(range.Cells[1, col].Value2?.ToString() ?? "Column" + col); // a header cell left empty is named by its place
+                    dataTable2.Columns.Add((string)columnNames[col - 1]);
+                }
+
+                // Populate DataTable with data from Excel
+                for (int row = 2; row <= range.Rows.Count; row++)
+                {
+                    DataRow dataRow = dataTable2.NewRow();
+                    for (int col = 1; col <= range.Columns.Count; col++)
+                    {
+                        dataRow[col - 1] = range.Cells[row, col].Value;
+                    }
+                    dataTable2.Rows.Add(dataRow);
+                }
+
+                // Display or use dataTable as needed
+                table2dataGridView.DataSource = dataTable2;
             }
-
-            // Display or use dataTable as needed
-            table2dataGridView.DataSource = dataTable2;
-
-            // Close Excel workbook and application
-            workbook.Close(false); // Don't save changes
-            excelApplication.Quit(); // Quit Excel
+            finally
+            {
+                // Close Excel workbook and application, however the reading ended
+                workbook?.Close(false); // Don't save changes
+                excelApplication.Quit(); // Quit Excel
+            }
 
 
 

@@ -52,7 +52,7 @@ namespace MiteTro
                 charttabControl.SelectedIndex = 1;
                 DataTable chartdt1 = new DataTable();
                 chartdt1.Columns.Add(charttextlistBox.SelectedItem.ToString(), typeof(string));
-                chartdt1.Columns.Add(chartnumberlistBox.SelectedItem.ToString(), typeof(int));
+                chartdt1.Columns.Add(chartnumberlistBox.SelectedItem.ToString(), typeof(double));
 
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
@@ -68,10 +68,10 @@ namespace MiteTro
                                   select new
                                   {
                                       Category = grouped.Key,
-                                      SumValue = grouped.Sum(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
-                                      MaxValue = grouped.Max(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
-                                      MinValue = grouped.Min(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
-                                      AvgValue = grouped.Average(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
+                                      SumValue = grouped.Sum(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
+                                      MaxValue = grouped.Max(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
+                                      MinValue = grouped.Min(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
+                                      AvgValue = grouped.Average(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
                                       CountValue = grouped.Count()
                                   };
                 StringBuilder sb = new StringBuilder();
@@ -135,7 +135,7 @@ namespace MiteTro
                 DataTable chartdt1 = new DataTable();
                 chartdt1.Columns.Add(charttextlistBox.SelectedItems[0].ToString(), typeof(string));
                 chartdt1.Columns.Add(charttextlistBox.SelectedItems[1].ToString(), typeof(string));
-                chartdt1.Columns.Add(chartnumberlistBox.SelectedItem.ToString(), typeof(int));
+                chartdt1.Columns.Add(chartnumberlistBox.SelectedItem.ToString(), typeof(double));
 
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
@@ -152,10 +152,10 @@ namespace MiteTro
                                   {
                                       Category = grouped.Key.Category,
                                       SubCategory = grouped.Key.SubCategory,
-                                      SumValue = grouped.Sum(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
-                                      MaxValue = grouped.Max(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
-                                      MinValue = grouped.Min(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
-                                      AvgValue = grouped.Average(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
+                                      SumValue = grouped.Sum(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
+                                      MaxValue = grouped.Max(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
+                                      MinValue = grouped.Min(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
+                                      AvgValue = grouped.Average(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
                                       CountValue = grouped.Count()
                                   };
                 StringBuilder sb = new StringBuilder();
@@ -186,7 +186,7 @@ namespace MiteTro
                 charttabControl.SelectedIndex = 0;
                 DataTable chartdt1 = new DataTable();
                 chartdt1.Columns.Add(charttextlistBox.SelectedItem.ToString(), typeof(string));
-                chartdt1.Columns.Add(chartnumberlistBox.SelectedItem.ToString(), typeof(int));
+                chartdt1.Columns.Add(chartnumberlistBox.SelectedItem.ToString(), typeof(double));
 
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
@@ -203,10 +203,10 @@ namespace MiteTro
                                   select new
                                   {
                                       Category = grouped.Key,
-                                      SumValue = grouped.Sum(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
-                                      MaxValue = grouped.Max(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
-                                      MinValue = grouped.Min(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
-                                      AvgValue = grouped.Average(r => r.Field<int>(chartnumberlistBox.SelectedItem.ToString())),
+                                      SumValue = grouped.Sum(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
+                                      MaxValue = grouped.Max(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
+                                      MinValue = grouped.Min(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
+                                      AvgValue = grouped.Average(r => r.Field<double>(chartnumberlistBox.SelectedItem.ToString())),
                                       CountValue = grouped.Count()
                                   };
 
@@ -224,7 +224,6 @@ namespace MiteTro
                 int i1 = 0;
                 foreach (var item in groupedData)
                 {
-                    MessageBox.Show(item.Category);
                     lables[i1] = item.Category;
                     if (chartaggregationtyecomboBox.Text == "Sum")
                         values[i1] = item.SumValue;

@@ -88,6 +88,15 @@ namespace MiteTro.Tests
 
                 Ui.Click(form, "unionbutton_Click");
                 Assert.Equal(new[] { "1,Ann,10", "2,Bob,20", "3,Cy,30", "3,Cy,35", "4,Dee,40" }, Rows(Ui.Get<DataGridView>(form, "uniondataGridView")));
+
+                // A header cell left empty: the table loads, and that column is named by its place.
+                Ui.Get<Label>(form, "table2filepathlabel").Text = Session.Workbook("people4.xlsx", ("People", new[]
+                {
+                    new object[] { "ID", null, "Score" }, new object[] { 9, "Ida", 90 },
+                }));
+                Ui.Click(form, "table2loadstructurebutton_Click");
+                Assert.Equal(new[] { "9,Ida,90" }, Rows(Ui.Get<DataGridView>(form, "table2dataGridView")));
+                Assert.Equal(new object[] { "ID", "Column2", "Score" }, Ui.Get<ComboBox>(form, "table2comboBox").Items.Cast<object>());
             });
             Assert.Empty(messages);
         }

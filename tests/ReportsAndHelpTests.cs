@@ -38,6 +38,11 @@ namespace MiteTro.Tests
                 Ui.Click(form, "showsummarybutton_Click");
                 Ui.Click(form, "category2summarybutton_Click");
                 Assert.Equal(1, Ui.Get<TabControl>(form, "charttabControl").SelectedIndex);
+
+                // A column with decimals sums as it is.
+                Ui.Select(Ui.Get<ListBox>(form, "chartnumberlistBox"), "Price");
+                Ui.Click(form, "showsummarybutton_Click");
+                Ui.Click(form, "category2summarybutton_Click");
             });
             Assert.Empty(messages);
         }
@@ -55,7 +60,7 @@ namespace MiteTro.Tests
                 Ui.Get<ComboBox>(form, "chartaggregationtyecomboBox").SelectedItem = "Sum";
                 Ui.Click(form, "createtchartbutton_Click");
             });
-            Assert.Equal(new[] { "North", "South", "East" }, messages);
+            Assert.Empty(messages);
             using (var image = new Bitmap(chart))
             {
                 // The tallest column, East's 77 units, reaches the top of the plot; North's 54 and South's 38 stand lower.
