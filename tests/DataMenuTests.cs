@@ -42,8 +42,18 @@ namespace MiteTro.Tests
                 Assert.Equal(12.0, GLClass.dt1.Rows[0]["Units"]);
                 Assert.Equal(new[] { "Region:String", "Product:String", "Units:Double", "Price:Double", "Discount:Double", "Bought:Double" }, Structure(form));
                 Assert.Contains("Data Type Change for Units to System.Double", Session.LogSheet);
+
+                // Text that is no number: nothing changes, and the same change can be asked again.
+                for (int attempt = 0; attempt < 2; attempt++)
+                {
+                    Ui.Get<ComboBox>(form, "columnnamecomboBox").SelectedItem = "Region";
+                    Ui.Click(form, "changecolumndatatypebutton_Click");
+                }
+                Assert.Equal(new[] { "Region", "Product", "Units", "Price", "Discount", "Bought" }, Columns(GLClass.dt1));
             });
-            Assert.Equal(new[] { "Data Type Changed!" }, messages);
+            Assert.Equal("Data Type Changed!", messages[0]);
+            Assert.Equal(3, messages.Count);
+            Assert.All(messages.Skip(1), message => Assert.StartsWith("Problem in changing Data Type.Input string was not in a correct format.", message));
         }
 
         [Fact]
@@ -61,7 +71,14 @@ namespace MiteTro.Tests
                 Ui.Get<ComboBox>(form, "namecolumnnamescomboBox").SelectedItem = "Units";
                 Ui.Click(form, "changecolumnnamebutton_Click");
                 Assert.Equal(new[] { "Region", "Product", "Quantity", "Price", "Discount", "Bought" }, Columns(GLClass.dt1));
-                Assert.Contains("Quantity:System.String", Structure(form));
+                Assert.Contains("Quantity:Double", Structure(form));
+
+                // The numeric columns are still offered for statistics, here and in a window opened after.
+                Ui.Click(form, "toolStripButton2_Click");
+                string[] numeric = { "Quantity", "Price", "Discount", "Bought" };
+                Assert.Equal(numeric, Ui.Get<ListBox>(form, "descriptivestatlistBox").Items.Cast<object>());
+                ExcelForm next = Session.Open<ExcelForm>(main, "descriptiveStatisticsToolStripMenuItem");
+                Assert.Equal(numeric, Ui.Get<ListBox>(next, "descriptivestatlistBox").Items.Cast<object>());
             });
             Assert.Equal(new[] { "Column Name Changed!" }, messages);
         }
@@ -82,7 +99,15 @@ namespace MiteTro.Tests
                 Application.DoEvents();
                 Assert.Equal(5, Ui.Get<DataGridView>(form, "dataviewdataGridView").Columns.Count);
                 Assert.Equal(5, Ui.Get<DataGridView>(import, "dataviewdataGridView").Columns.Count);
-                Assert.DoesNotContain(Structure(form), s => s.StartsWith("Discount"));
+                Assert.Equal(new[] { "Region:String", "Product:String", "Units:Double", "Price:Double", "Bought:Double" }, Structure(form));
+
+                Ui.Click(form, "addcomputedcolumntoolStripButton_Click");
+                Ui.Get<ComboBox>(form, "computedcolumnnamescomboBox").SelectedItem = "Units";
+                Ui.Get<ComboBox>(form, "operatorcomboBox").SelectedItem = "+| Addition";
+                Ui.Get<ComboBox>(form, "computedcolumn2namescomboBox").SelectedItem = "Bought";
+                Ui.Get<TextBox>(form, "newcomputedcolumntextBox").Text = "Total";
+                Ui.Click(form, "validatecomputedcolumnbutton_Click");
+                Assert.Equal(new[] { "Region:String", "Product:String", "Units:Double", "Price:Double", "Bought:Double", "Total:Double" }, Structure(form));
             });
         }
 
@@ -165,7 +190,7 @@ namespace MiteTro.Tests
                 Ui.Get<TextBox>(form, "columnnameconditionaltextBox").Text = "Label";
                 Ui.Click(form, "executeConditionbutton_Click");
                 Assert.Equal(new object[] { "A", "North", "A", "B", "East" }, Column(GLClass.dt1, "Label").Take(5));
-                Assert.Contains("IsNorth:System.String", Structure(form));
+                Assert.Equal(new[] { "Region:String", "Product:String", "Units:Double", "Price:Double", "Discount:Double", "Bought:Double", "IsNorth:String", "Label:String" }, Structure(form));
             });
             Assert.Equal(new[] { "Conditional Column Created!", "Conditional Column Created!" }, messages);
         }

@@ -40,6 +40,15 @@ namespace MiteTro.Tests
                 ExcelForm next = Session.Open<ExcelForm>(main, "changeDataTypeToolStripMenuItem");
                 Assert.Same(data, Ui.Get<DataGridView>(next, "dataviewdataGridView").DataSource);
                 Assert.Equal(5, Ui.Get<ComboBox>(next, "columnnamecomboBox").Items.Count);
+
+                // A header cell left empty: the sheet loads, and that column is named by its place.
+                Session.Import(main, Session.Workbook("blank-header.xlsx", ("Sheet1", new[]
+                {
+                    new object[] { "Region", null, "Units" }, new object[] { "North", "A", 12 }, new object[] { "South", "B", 9 },
+                })), "Sheet1");
+                Assert.Equal(new[] { "Region", "Column2", "Units" }, GLClass.dt1.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                Assert.Equal(new object[] { "South", "B", "9" }, GLClass.dt1.Rows[1].ItemArray);
+                Assert.Equal(new[] { "Region", "Column2", "Units" }, GLClass.dt2.AsEnumerable().Select(r => r[0]));
             });
             Assert.Empty(messages);
         }

@@ -88,7 +88,7 @@ namespace MiteTro.Tests
         [Fact]
         public void LinearRegressionAddsThePredictionsOfEitherModel()
         {
-            Ui.Run(() =>
+            var messages = Ui.Run(() =>
             {
                 ExcelForm form = OpenOnSales("linearRegresionToolStripMenuItem");
                 ListBox target = Ui.Get<ListBox>(form, "linearregcolumnnamelistBox");
@@ -100,14 +100,22 @@ namespace MiteTro.Tests
                 Assert.Equal(2.559355, simple[0], 6);
                 Assert.Equal(3.516904, simple[11], 6);
 
-                GLClass.dt1.Columns.Remove("Predicated_Y");
+                // Each later run replaces the predictions of the one before.
                 Ui.Select(inputs, "Units", "Discount");
                 Ui.Click(form, "multivariantbutton_Click");
                 double[] multiple = Predicted();
                 Assert.Equal(2.577955, multiple[0], 6);
                 Assert.Equal(3.514758, multiple[11], 6);
                 Assert.Contains("Multi Variant Linear Regression Calculated with Target Column Price and Input Columns Units, Discount", Session.LogSheet);
+                Ui.Click(form, "multivariantbutton_Click");
+                Assert.Equal(multiple, Predicted());
+
+                Ui.Select(inputs, "Units");
+                Ui.Click(form, "bivariantbutton_Click");
+                Assert.Equal(simple, Predicted());
+                Assert.Equal(7, GLClass.dt1.Columns.Count);
             });
+            Assert.Empty(messages);
         }
 
         [Fact]

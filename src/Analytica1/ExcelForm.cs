@@ -418,7 +418,7 @@ namespace MiteTro
             string columnName = "Predicated_Y";
             if (dataTable.Columns.Contains(columnName))
             {
-                throw new ArgumentException(String.Format("Column '{0}'  exist in the DataTable.", columnName));
+                dataTable.Columns.Remove(columnName); // a later regression replaces the earlier predictions
             }
 
             // Create a new DataColumn object and set its properties.
@@ -559,7 +559,6 @@ namespace MiteTro
             if (dataTable.Columns.Contains(columnName))
             {
                 dataTable.Columns.Remove(dataTable.Columns[columnName].ColumnName);
-                throw new ArgumentException(String.Format("Column '{0}'  exist in the DataTable.", columnName));
             }
 
             // Create a new DataColumn object and set its properties.

@@ -65,6 +65,7 @@ namespace MiteTro
 
         public void ChangeColumnDataType(string columnName, Type newType)
         {
+            DataColumn newColumn = null;
             try
             {
                 if (!dataTable.Columns.Contains(columnName))
@@ -78,7 +79,7 @@ namespace MiteTro
                 string tempColumnName = columnName + "_Temp";
 
                 // Use the tempColumnName to create a new column with the propper name and type
-                DataColumn newColumn = new DataColumn(tempColumnName, newType);
+                newColumn = new DataColumn(tempColumnName, newType);
                 dataTable.Columns.Add(newColumn);
 
                 // Iterate each row and copy the value of the original column
@@ -131,6 +132,7 @@ namespace MiteTro
                     structureTable.Rows.Add(datarow);
                 }
                 structuredataGridView.DataSource = structureTable;
+                GLClass.dt2 = structureTable;
 
                 MessageBox.Show("Data Type Changed!");
                 creatingLog.logentry("Change Data Type", DateTime.Now.ToString("dd-MM-yyyy HH:mm"), "Guest", String.Format("Data Type Change for {0} to {1}",columnName,newType));
@@ -138,6 +140,7 @@ namespace MiteTro
             }
             catch (Exception dtc)
             {
+                if (newColumn != null && newColumn.Table == dataTable) dataTable.Columns.Remove(newColumn); // a value that could not be converted leaves the table as it was
                 MessageBox.Show("Problem in changing Data Type." + dtc.Message, "Application Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
@@ -221,12 +224,13 @@ namespace MiteTro
                         //column 1 type
 
                         datarow[0] = dataTable.Columns[index].ColumnName;
-                        datarow[1] = dataTable.Columns[index].DataType;
+                        datarow[1] = index < GLClass.dt2.Rows.Count ? GLClass.dt2.Rows[index][1] : dataTable.Columns[index].DataType.Name;
 
 
                         changeTable.Rows.Add(datarow);
                     }
                     structuredataGridView.DataSource = changeTable;
+                    GLClass.dt2 = changeTable;
 
                     MessageBox.Show("Column Name Changed!");
                     creatingLog.logentry("Change Column Name", DateTime.Now.ToString("dd-MM-yyyy HH:mm"), "Guest", String.Format("Column Name Changed for {0} to {1}",namecolumnnamescomboBox.SelectedItem, newcolumnnametextBox.Text));
@@ -281,10 +285,12 @@ namespace MiteTro
                         //column 1 type
 
                         datarow[0] = dataTable.Columns[index].ColumnName;
-                        datarow[1] = dataTable.Columns[index].DataType;
+                        int kept = index < removecolumnnamescomboBox.SelectedIndex ? index : index + 1; // its row in the structure before the removal
+                        datarow[1] = kept < GLClass.dt2.Rows.Count ? GLClass.dt2.Rows[kept][1] : dataTable.Columns[index].DataType.Name;
                         removeTable.Rows.Add(datarow);
                     }
                     structuredataGridView.DataSource = removeTable;
+                    GLClass.dt2 = removeTable;
                     MessageBox.Show("Selected Column Removed!");
                     creatingLog.logentry("Column Removal", DateTime.Now.ToString("dd-MM-yyyy HH:mm"), "Guest", String.Format("Data Column Removed with the name of {0}", removecolumnnamescomboBox.Text));
                     ProcessLogwebBrowser.DocumentText = creatingLog.getLogPage().ToString();
@@ -395,7 +401,7 @@ namespace MiteTro
                     {
                         DataRow datarow = newdtstructure.NewRow();
                         datarow[0] =dataTable.Columns[index].ColumnName;
-                        datarow[1]= dataTable.Columns[index].DataType;
+                        datarow[1]= dataTable.Columns[index].DataType.Name;
                         newdtstructure.Rows.Add(datarow);
                     }
                 }
@@ -591,11 +597,12 @@ namespace MiteTro
                 {
                     DataRow datarow = newdtstructure.NewRow();
                     datarow[0] = dataTable.Columns[index].ColumnName;
-                    datarow[1] = dataTable.Columns[index].DataType;
+                    datarow[1] = index < GLClass.dt2.Rows.Count ? GLClass.dt2.Rows[index][1] : dataTable.Columns[index].DataType.Name;
                     newdtstructure.Rows.Add(datarow);
                 }
 
                 structuredataGridView.DataSource = newdtstructure;
+                GLClass.dt2 = newdtstructure;
               
                 MessageBox.Show("Conditional Column Created!");
 

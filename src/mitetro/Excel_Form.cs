@@ -202,11 +202,13 @@ namespace MiteTro
 
         public void getExcelSheetName()
         {
+            Excel.Application xlApp = null;
+            Excel.Workbook xlWorkbook = null;
             try
             {
                 string path = filepathlabel.Text;
-                Excel.Application xlApp = new Excel.Application();
-                Excel.Workbook xlWorkbook = xlApp.Workbooks.Open(path);
+                xlApp = new Excel.Application();
+                xlWorkbook = xlApp.Workbooks.Open(path);
                 sheetcomboBox.Items.Clear();
                 foreach (Excel.Worksheet Sheet in xlWorkbook.Sheets)
                 {
@@ -215,13 +217,16 @@ namespace MiteTro
                 if (this.sheetcomboBox.Items.Count > 0)
                     this.sheetcomboBox.SelectedIndex = 0; 
 
-                
-                xlWorkbook.Close(false, Type.Missing, Type.Missing);
-                xlApp.Quit();
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Problem in reading excel sheet names  file." + ex.Message, "Application Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            finally
+            {
+                // Closed and quit however the reading ended, so that no Excel stays running
+                xlWorkbook?.Close(false, Type.Missing, Type.Missing);
+                xlApp?.Quit();
             }
         }
 
@@ -256,17 +261,20 @@ namespace MiteTro
         private void LoadExcelData(string filePath)
         {
             Excel.Application xlApp = new Excel.Application();
-            Excel.Workbook xlWorkbook = xlApp.Workbooks.Open(filePath);
-            Excel.Worksheet xlWorksheet = null;
-
-            if (sheetcomboBox.SelectedIndex > -1)
-                xlWorksheet = (Excel.Worksheet)xlWorkbook.Sheets[sheetcomboBox.SelectedIndex + 1];
-            else
-                xlWorksheet = (Excel.Worksheet)xlWorkbook.Sheets[1];
-
-            Excel.Range xlRange = xlWorksheet.UsedRange;
+            Excel.Workbook xlWorkbook = null;
             ArrayList coloumnnames = new ArrayList();
             ArrayList coloumndatatypes = new ArrayList();
+            try
+            {
+                xlWorkbook = xlApp.Workbooks.Open(filePath);
+                Excel.Worksheet xlWorksheet = null;
+
+                if (sheetcomboBox.SelectedIndex > -1)
+                    xlWorksheet = (Excel.Worksheet)xlWorkbook.Sheets[sheetcomboBox.SelectedIndex + 1];
+                else
+                    xlWorksheet = (Excel.Worksheet)xlWorkbook.Sheets[1];
+
+                Excel.Range xlRange = xlWorksheet.UsedRange;
 
                 for (int i = 1; i <= xlRange.Columns.Count; i++)
                 {
@@ -281,10 +289,10 @@ namespace MiteTro
                 {
                     Type dataType = GetColumnDataType(xlRange, i);
 
-                    coloumnnames.Add(xlRange.Cells[1, i].Value2.ToString());
+                    coloumnnames.Add(xlRange.Cells[1, i].Value2?.ToString() ?? "Column" + i); // a header cell left empty is named by its place
 
 
-                    dataTable.Columns.Add(xlRange.Cells[1, i].Value2.ToString());
+                    dataTable.Columns.Add((string)coloumnnames[i - 1]);
                 }
 
 
@@ -300,10 +308,14 @@ namespace MiteTro
                 }
                
 
-            dataviewdataGridView.DataSource = dataTable;
-
-            xlWorkbook.Close(false, Type.Missing, Type.Missing);
-            xlApp.Quit();
+                dataviewdataGridView.DataSource = dataTable;
+            }
+            finally
+            {
+                // Closed and quit however the reading ended, so that no Excel stays running
+                xlWorkbook?.Close(false, Type.Missing, Type.Missing);
+                xlApp.Quit();
+            }
 
             DataTable dd = new DataTable();
 
