@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
+using System.Globalization;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -42,7 +43,7 @@ namespace MiteTro
 
                         if ((df2row + 1) == j)
                         {
-                            resultvalue = double.Parse(_readline.Split(',')[df1col]);
+                            resultvalue = double.Parse(_readline.Split(',')[df1col], CultureInfo.InvariantCulture); // the table is written with decimal points
                         }
 
                     }

@@ -63,10 +63,10 @@ namespace MiteTro
                     {
                         resultValue.Append(@"<table>");
                         resultValue.AppendFormat(string.Format("<tr><td>#</td><td>{0}</td></tr>", i));
-                        resultValue.AppendFormat(string.Format("<tr><td>Date & Time </td><td>{0}</td></tr>", s[0]));
-                        resultValue.AppendFormat(string.Format("<tr><td>User </td><td>{0}</td></tr>", s[1]));
-                        resultValue.AppendFormat(string.Format("<tr><td>Transaction </td><td>{0}</td></tr>", s[2]));
-                        resultValue.AppendFormat(string.Format("<tr><td>Process </td><td>{0}</td></tr>", s[3]));
+                        resultValue.Append(string.Format("<tr><td>Date & Time </td><td>{0}</td></tr>", s[0]));
+                        resultValue.Append(string.Format("<tr><td>User </td><td>{0}</td></tr>", s[1]));
+                        resultValue.Append(string.Format("<tr><td>Transaction </td><td>{0}</td></tr>", s[2]));
+                        resultValue.Append(string.Format("<tr><td>Process </td><td>{0}</td></tr>", s[3]));
                        
                         resultValue.Append(@"</table>");
                     }

@@ -79,8 +79,14 @@ namespace MiteTro.Tests
                 Assert.Equal(numeric, Ui.Get<ListBox>(form, "descriptivestatlistBox").Items.Cast<object>());
                 ExcelForm next = Session.Open<ExcelForm>(main, "descriptiveStatisticsToolStripMenuItem");
                 Assert.Equal(numeric, Ui.Get<ListBox>(next, "descriptivestatlistBox").Items.Cast<object>());
+
+                // A name with braces is logged as it is.
+                Ui.Get<ComboBox>(form, "namecolumnnamescomboBox").SelectedItem = "Price";
+                Ui.Get<TextBox>(form, "newcolumnnametextBox").Text = "Price {USD}";
+                Ui.Click(form, "changecolumnnamebutton_Click");
+                Assert.Contains("Column Name Changed for Price to Price {USD}", Session.LogSheet);
             });
-            Assert.Equal(new[] { "Column Name Changed!" }, messages);
+            Assert.Equal(new[] { "Column Name Changed!", "Column Name Changed!" }, messages);
         }
 
         [Fact]
@@ -223,6 +229,17 @@ namespace MiteTro.Tests
                     }
                 }
             }
+
+            // A cancelled folder dialog saves nothing, not even to the root folder.
+            File.Delete("/output.xls");
+            Ui.Run(() =>
+            {
+                MainForm main = Session.Start();
+                Session.ImportSales(main);
+                Ui.CancelDialogs = true;
+                Ui.Get<ToolStripMenuItem>(main, "excelExportToolStripMenuItem").PerformClick();
+            });
+            Assert.False(File.Exists("/output.xls"));
         }
 
         [Fact]

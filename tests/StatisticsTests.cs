@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -194,6 +195,18 @@ namespace MiteTro.Tests
             Assert.Equal(18.5128, table.getFstatTableValues05(1, 2));
             Assert.Equal(4.2565, table.getFstatTableValues05(2, 9));
             Assert.Equal(2.1646, table.getFstatTableValues05(10, 30));
+
+            // The table is written with decimal points, whatever the culture the program runs under.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                Assert.Equal(161.4476, table.getFstatTableValues05(1, 1));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

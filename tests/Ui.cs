@@ -18,6 +18,9 @@ namespace MiteTro.Tests
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
+        /// <summary>Set by a test to answer its file and folder dialogs with Cancel; each Run starts with OK.</summary>
+        public static bool CancelDialogs;
+
         public static List<string> Run(Action body)
         {
             var messages = new List<string>();
@@ -37,6 +40,7 @@ namespace MiteTro.Tests
                 }
                 finally
                 {
+                    CancelDialogs = false;
                     timer.Dispose();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
@@ -60,6 +64,10 @@ namespace MiteTro.Tests
                 {
                     messages.Add((string)text.GetValue(form));
                     form.Close();
+                }
+                else if (CancelDialogs)
+                {
+                    form.DialogResult = DialogResult.Cancel;
                 }
                 else if (form.AcceptButton != null)
                 {

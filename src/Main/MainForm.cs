@@ -226,8 +226,11 @@ namespace MiteTro
             {
                 path = folderBrowserDialog1.SelectedPath;
             }
-            xlWorkBook.SaveAs(path + @"/output.xls", Type.Missing, Type.Missing, Type.Missing,
-                Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            if (path != "") // a cancelled folder dialog saves nothing
+            {
+                xlWorkBook.SaveAs(path + @"/output.xls", Type.Missing, Type.Missing, Type.Missing,
+                    Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            }
             xlApp.Quit();
         }
     }
