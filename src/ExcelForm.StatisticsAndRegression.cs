@@ -447,7 +447,6 @@ namespace MiteTro
             {
                 if (linearregcolumnname2listBox.SelectedItems.Count < 2) return;
 
-                // CALC
                 DataTable dataTable = new DataTable();
                 dataTable.Columns.Add("X1", typeof(double));
                 dataTable.Columns.Add("X2", typeof(double));

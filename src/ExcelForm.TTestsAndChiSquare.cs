@@ -20,10 +20,6 @@ namespace MiteTro
 {
     public partial class ExcelForm : Form
     {
-        // ============================================START CHECKING
-        #region START CHECKING
-        // ==================================================================
-
         // One Sample T-Test
         private void onesamplettestbutton_Click(object sender, EventArgs e)
         {
@@ -454,8 +450,6 @@ namespace MiteTro
         private void multivariantlogisticregressionbutton_Click(object sender, EventArgs e)
         {
         }
-        #endregion
-        // ============================================END CHECKING
         // ==================================================================
         // Top Buttons Log File
         private void printbutton_Click(object sender, EventArgs e)
