@@ -23,7 +23,7 @@ namespace MiteTro.Tests
 
         private static JoinForm Load(MainForm main, string table2)
         {
-            JoinForm form = Session.Open<JoinForm>(main, "exitToolStripMenuItem");
+            JoinForm form = Session.Open<JoinForm>(main, "mergingToolStripMenuItem");
             Ui.Get<Label>(form, "table1filepathlabel").Text = First;
             Ui.Click(form, "table1loadstructurebutton_Click");
             Ui.Get<Label>(form, "table2filepathlabel").Text = table2;

@@ -78,7 +78,7 @@ namespace MiteTro.Tests
             Ui.Run(() =>
             {
                 MainForm main = Session.Start();
-                HelpForm help = Session.Open<HelpForm>(main, "populateStructureToolStripMenuItem");
+                HelpForm help = Session.Open<HelpForm>(main, "documentationToolStripMenuItem");
                 ToolStripMenuItem documentation = Ui.Get<ToolStripMenuItem>(help, "documentationToolStripMenuItem");
                 Assert.Equal(11, documentation.DropDownItems.Count);
                 foreach (ToolStripItem item in documentation.DropDownItems)

@@ -39,7 +39,7 @@ namespace MiteTro
             this.addComputedColumnToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addConditionalColumnToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mergingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.exitApplicationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statisticsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -54,8 +54,8 @@ namespace MiteTro
             this.logisticRegressionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportChartsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.populateStructureToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.documentationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.datetimetoolStripStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -77,7 +77,7 @@ namespace MiteTro
             this.testsToolStripMenuItem,
             this.modelingToolStripMenuItem,
             this.reportChartsToolStripMenuItem,
-            this.toolToolStripMenuItem});
+            this.helpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(876, 24);
@@ -98,7 +98,7 @@ namespace MiteTro
             this.addComputedColumnToolStripMenuItem,
             this.addConditionalColumnToolStripMenuItem,
             this.toolStripSeparator2,
-            this.exitToolStripMenuItem,
+            this.mergingToolStripMenuItem,
             this.toolStripSeparator3,
             this.exitApplicationToolStripMenuItem});
             this.dataToolStripMenuItem.Name = "dataToolStripMenuItem";
@@ -164,12 +164,12 @@ namespace MiteTro
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(228, 6);
             // 
-            // exitToolStripMenuItem
+            // mergingToolStripMenuItem
             // 
-            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
-            this.exitToolStripMenuItem.Size = new System.Drawing.Size(231, 22);
-            this.exitToolStripMenuItem.Text = "Merging and Appending Data";
-            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            this.mergingToolStripMenuItem.Name = "mergingToolStripMenuItem";
+            this.mergingToolStripMenuItem.Size = new System.Drawing.Size(231, 22);
+            this.mergingToolStripMenuItem.Text = "Merging and Appending Data";
+            this.mergingToolStripMenuItem.Click += new System.EventHandler(this.mergingToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
             // 
@@ -275,20 +275,20 @@ namespace MiteTro
             this.reportsToolStripMenuItem.Text = "Reports and Charts";
             this.reportsToolStripMenuItem.Click += new System.EventHandler(this.reportsToolStripMenuItem_Click);
             // 
-            // toolToolStripMenuItem
+            // helpToolStripMenuItem
             // 
-            this.toolToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.populateStructureToolStripMenuItem});
-            this.toolToolStripMenuItem.Name = "toolToolStripMenuItem";
-            this.toolToolStripMenuItem.Size = new System.Drawing.Size(103, 20);
-            this.toolToolStripMenuItem.Text = "Help Document";
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.documentationToolStripMenuItem});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Size = new System.Drawing.Size(103, 20);
+            this.helpToolStripMenuItem.Text = "Help Document";
             // 
-            // populateStructureToolStripMenuItem
+            // documentationToolStripMenuItem
             // 
-            this.populateStructureToolStripMenuItem.Name = "populateStructureToolStripMenuItem";
-            this.populateStructureToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
-            this.populateStructureToolStripMenuItem.Text = "Statistics Documentation";
-            this.populateStructureToolStripMenuItem.Click += new System.EventHandler(this.populateStructureToolStripMenuItem_Click);
+            this.documentationToolStripMenuItem.Name = "documentationToolStripMenuItem";
+            this.documentationToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
+            this.documentationToolStripMenuItem.Text = "Statistics Documentation";
+            this.documentationToolStripMenuItem.Click += new System.EventHandler(this.documentationToolStripMenuItem_Click);
             // 
             // statusStrip1
             // 
@@ -388,7 +388,7 @@ namespace MiteTro
         private System.Windows.Forms.ToolStripMenuItem addComputedColumnToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem addConditionalColumnToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mergingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statisticsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem descriptiveStatisticsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem correlationToolStripMenuItem;
@@ -408,8 +408,8 @@ namespace MiteTro
         private System.Windows.Forms.ToolStripStatusLabel statustoolStripStatusLabel;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.ToolStrip toolStrip1;
-        private System.Windows.Forms.ToolStripMenuItem toolToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem populateStructureToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem documentationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem excelExportToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;

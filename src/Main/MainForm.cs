@@ -167,7 +167,7 @@ namespace MiteTro
             statustoolStripStatusLabel.Text = "Select Column Names to perform Chi Square Tests.";
         }
 
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void mergingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             JoinForm joinForm = new JoinForm();
             joinForm.MdiParent = this;
@@ -190,7 +190,7 @@ namespace MiteTro
             statustoolStripStatusLabel.Text = "Create Charts and Summary Reports.";
         }
 
-        private void populateStructureToolStripMenuItem_Click(object sender, EventArgs e)
+        private void documentationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             HelpForm helpForm = new HelpForm();
             helpForm.MdiParent = this;
