@@ -29,9 +29,9 @@ namespace MiteTro
             this.removerowstoolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.addcomputedcolumntoolStripButton = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.conditionalcolumntoolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.descriptivestatisticstoolStripButton = new System.Windows.Forms.ToolStripButton();
             this.CorrelationtoolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.linearregressiontoolStripButton = new System.Windows.Forms.ToolStripButton();
@@ -101,7 +101,7 @@ namespace MiteTro
             this.CorrelationtabPage = new System.Windows.Forms.TabPage();
             this.correlationbutton = new System.Windows.Forms.Button();
             this.label28 = new System.Windows.Forms.Label();
-            this.correctioncolumnnamelistBox = new System.Windows.Forms.ListBox();
+            this.correlationcolumnnamelistBox = new System.Windows.Forms.ListBox();
             this.label29 = new System.Windows.Forms.Label();
             this.LinearRegressiontabPage = new System.Windows.Forms.TabPage();
             this.multivariantbutton = new System.Windows.Forms.Button();
@@ -138,7 +138,7 @@ namespace MiteTro
             this.label45 = new System.Windows.Forms.Label();
             this.chisquaretabPage = new System.Windows.Forms.TabPage();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.chisquaregoodnessbutton1 = new System.Windows.Forms.Button();
+            this.chisquaregoodnessbutton = new System.Windows.Forms.Button();
             this.chisquareexpectedcomboBox = new System.Windows.Forms.ComboBox();
             this.label52 = new System.Windows.Forms.Label();
             this.chisquareobservedcomboBox = new System.Windows.Forms.ComboBox();
@@ -165,7 +165,7 @@ namespace MiteTro
             this.reloadbutton = new System.Windows.Forms.Button();
             this.reload1button = new System.Windows.Forms.Button();
             this.reload2button = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.reloadlogisticbutton = new System.Windows.Forms.Button();
             this.reload3button = new System.Windows.Forms.Button();
             this.reload4button = new System.Windows.Forms.Button();
             this.tabControl1.SuspendLayout();
@@ -415,9 +415,9 @@ namespace MiteTro
             this.removerowstoolStripButton,
             this.toolStripSeparator1,
             this.addcomputedcolumntoolStripButton,
-            this.toolStripButton1,
+            this.conditionalcolumntoolStripButton,
             this.toolStripSeparator2,
-            this.toolStripButton2,
+            this.descriptivestatisticstoolStripButton,
             this.CorrelationtoolStripButton,
             this.toolStripSeparator3,
             this.linearregressiontoolStripButton,
@@ -491,30 +491,30 @@ namespace MiteTro
             this.addcomputedcolumntoolStripButton.Text = "Add Computed Column";
             this.addcomputedcolumntoolStripButton.Click += new System.EventHandler(this.addcomputedcolumntoolStripButton_Click);
             // 
-            // toolStripButton1
+            // conditionalcolumntoolStripButton
             // 
-            this.toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton1.Image")));
-            this.toolStripButton1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(225, 20);
-            this.toolStripButton1.Text = "Add Conditional Column";
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.conditionalcolumntoolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("conditionalcolumntoolStripButton.Image")));
+            this.conditionalcolumntoolStripButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.conditionalcolumntoolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.conditionalcolumntoolStripButton.Name = "conditionalcolumntoolStripButton";
+            this.conditionalcolumntoolStripButton.Size = new System.Drawing.Size(225, 20);
+            this.conditionalcolumntoolStripButton.Text = "Add Conditional Column";
+            this.conditionalcolumntoolStripButton.Click += new System.EventHandler(this.conditionalcolumntoolStripButton_Click);
             // 
             // toolStripSeparator2
             // 
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(225, 6);
             // 
-            // toolStripButton2
+            // descriptivestatisticstoolStripButton
             // 
-            this.toolStripButton2.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton2.Image")));
-            this.toolStripButton2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.toolStripButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton2.Name = "toolStripButton2";
-            this.toolStripButton2.Size = new System.Drawing.Size(225, 20);
-            this.toolStripButton2.Text = "Descriptive Statistics";
-            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.descriptivestatisticstoolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("descriptivestatisticstoolStripButton.Image")));
+            this.descriptivestatisticstoolStripButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.descriptivestatisticstoolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.descriptivestatisticstoolStripButton.Name = "descriptivestatisticstoolStripButton";
+            this.descriptivestatisticstoolStripButton.Size = new System.Drawing.Size(225, 20);
+            this.descriptivestatisticstoolStripButton.Text = "Descriptive Statistics";
+            this.descriptivestatisticstoolStripButton.Click += new System.EventHandler(this.descriptivestatisticstoolStripButton_Click);
             // 
             // CorrelationtoolStripButton
             // 
@@ -1193,7 +1193,7 @@ namespace MiteTro
             this.CorrelationtabPage.Controls.Add(this.reload1button);
             this.CorrelationtabPage.Controls.Add(this.correlationbutton);
             this.CorrelationtabPage.Controls.Add(this.label28);
-            this.CorrelationtabPage.Controls.Add(this.correctioncolumnnamelistBox);
+            this.CorrelationtabPage.Controls.Add(this.correlationcolumnnamelistBox);
             this.CorrelationtabPage.Controls.Add(this.label29);
             this.CorrelationtabPage.Location = new System.Drawing.Point(4, 4);
             this.CorrelationtabPage.Name = "CorrelationtabPage";
@@ -1222,15 +1222,15 @@ namespace MiteTro
             this.label28.TabIndex = 24;
             this.label28.Text = "Select Column(s)";
             // 
-            // correctioncolumnnamelistBox
+            // correlationcolumnnamelistBox
             // 
-            this.correctioncolumnnamelistBox.FormattingEnabled = true;
-            this.correctioncolumnnamelistBox.ItemHeight = 15;
-            this.correctioncolumnnamelistBox.Location = new System.Drawing.Point(9, 51);
-            this.correctioncolumnnamelistBox.Name = "correctioncolumnnamelistBox";
-            this.correctioncolumnnamelistBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
-            this.correctioncolumnnamelistBox.Size = new System.Drawing.Size(179, 94);
-            this.correctioncolumnnamelistBox.TabIndex = 23;
+            this.correlationcolumnnamelistBox.FormattingEnabled = true;
+            this.correlationcolumnnamelistBox.ItemHeight = 15;
+            this.correlationcolumnnamelistBox.Location = new System.Drawing.Point(9, 51);
+            this.correlationcolumnnamelistBox.Name = "correlationcolumnnamelistBox";
+            this.correlationcolumnnamelistBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.correlationcolumnnamelistBox.Size = new System.Drawing.Size(179, 94);
+            this.correlationcolumnnamelistBox.TabIndex = 23;
             // 
             // label29
             // 
@@ -1330,7 +1330,7 @@ namespace MiteTro
             // 
             // logisticregressiontabPage
             // 
-            this.logisticregressiontabPage.Controls.Add(this.button1);
+            this.logisticregressiontabPage.Controls.Add(this.reloadlogisticbutton);
             this.logisticregressiontabPage.Controls.Add(this.label38);
             this.logisticregressiontabPage.Controls.Add(this.logisticInputslistBox);
             this.logisticregressiontabPage.Controls.Add(this.bivariantLogisticRegressionbutton);
@@ -1608,7 +1608,7 @@ namespace MiteTro
             // 
             // groupBox3
             // 
-            this.groupBox3.Controls.Add(this.chisquaregoodnessbutton1);
+            this.groupBox3.Controls.Add(this.chisquaregoodnessbutton);
             this.groupBox3.Controls.Add(this.chisquareexpectedcomboBox);
             this.groupBox3.Controls.Add(this.label52);
             this.groupBox3.Controls.Add(this.chisquareobservedcomboBox);
@@ -1620,15 +1620,15 @@ namespace MiteTro
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "Test of Goodness to Fit";
             // 
-            // chisquaregoodnessbutton1
+            // chisquaregoodnessbutton
             // 
-            this.chisquaregoodnessbutton1.Location = new System.Drawing.Point(18, 106);
-            this.chisquaregoodnessbutton1.Name = "chisquaregoodnessbutton1";
-            this.chisquaregoodnessbutton1.Size = new System.Drawing.Size(179, 23);
-            this.chisquaregoodnessbutton1.TabIndex = 4;
-            this.chisquaregoodnessbutton1.Text = "Chi Sqr.Test of Goodness to Fit";
-            this.chisquaregoodnessbutton1.UseVisualStyleBackColor = true;
-            this.chisquaregoodnessbutton1.Click += new System.EventHandler(this.chisquaregoodnessbutton1_Click);
+            this.chisquaregoodnessbutton.Location = new System.Drawing.Point(18, 106);
+            this.chisquaregoodnessbutton.Name = "chisquaregoodnessbutton";
+            this.chisquaregoodnessbutton.Size = new System.Drawing.Size(179, 23);
+            this.chisquaregoodnessbutton.TabIndex = 4;
+            this.chisquaregoodnessbutton.Text = "Chi Sqr.Test of Goodness to Fit";
+            this.chisquaregoodnessbutton.UseVisualStyleBackColor = true;
+            this.chisquaregoodnessbutton.Click += new System.EventHandler(this.chisquaregoodnessbutton_Click);
             // 
             // chisquareexpectedcomboBox
             // 
@@ -1884,16 +1884,16 @@ namespace MiteTro
             this.reload2button.Visible = false;
             this.reload2button.Click += new System.EventHandler(this.reload2button_Click);
             // 
-            // button1
+            // reloadlogisticbutton
             // 
-            this.button1.Location = new System.Drawing.Point(117, 25);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(63, 23);
-            this.button1.TabIndex = 35;
-            this.button1.Text = "Reload";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Visible = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.reloadlogisticbutton.Location = new System.Drawing.Point(117, 25);
+            this.reloadlogisticbutton.Name = "reloadlogisticbutton";
+            this.reloadlogisticbutton.Size = new System.Drawing.Size(63, 23);
+            this.reloadlogisticbutton.TabIndex = 35;
+            this.reloadlogisticbutton.Text = "Reload";
+            this.reloadlogisticbutton.UseVisualStyleBackColor = true;
+            this.reloadlogisticbutton.Visible = false;
+            this.reloadlogisticbutton.Click += new System.EventHandler(this.reloadlogisticbutton_Click);
             // 
             // reload3button
             // 

@@ -78,12 +78,12 @@ namespace MiteTro
                 // Degrees of Freedom
                 int groupsA = factorALevels.Count;
                 int groupsB = factorBLevels.Count;
-                int folders = table.Rows.Count;
+                int observations = table.Rows.Count;
                 int dfA = groupsA - 1;
                 int dfB = groupsB - 1;
                 int dfAB = (groupsA - 1) * (groupsB - 1);
-                int dfE = folders - groupsA * groupsB;
-                int dfT = folders - 1;
+                int dfE = observations - groupsA * groupsB;
+                int dfT = observations - 1;
 
                 // Mean Squares
                 double MSA = SSA / dfA;
@@ -280,12 +280,12 @@ namespace MiteTro
                         processtabControl.SelectedIndex = 8;
                         if (dataTable.Columns.Count > 0)
                         {
-                            correctioncolumnnamelistBox.Items.Clear();
+                            correlationcolumnnamelistBox.Items.Clear();
                             for (int i = 0; i < structuredataGridView.Rows.Count - 1; i++)
                             {
                                 if (structuredataGridView.Rows[i].Cells[1].Value.ToString() == "Double")
                                 {
-                                    correctioncolumnnamelistBox.Items.Add(structuredataGridView.Rows[i].Cells[0].Value);
+                                    correlationcolumnnamelistBox.Items.Add(structuredataGridView.Rows[i].Cells[0].Value);
 
                                 }
                             }

@@ -97,8 +97,8 @@ namespace MiteTro
                     sb.Append("<hr/>");
                     sb.Append("Bi-Variant Linear Regression ");
                     sb.Append("<hr/>");
-                    for (int startme = 0; startme < output.Count; startme++)
-                        sb.Append(output[startme] + "");
+                    for (int i = 0; i < output.Count; i++)
+                        sb.Append(output[i] + "");
 
                     sb.Append("<hr/>");
                     sb.Append("</body></html>");
@@ -246,8 +246,8 @@ namespace MiteTro
 
                 sb.Append("</table>");
                 sb.Append("<hr/>");
-                for (int startme = 0; startme < aov.Count; startme++)
-                    sb.Append(aov[startme].ToString() + "<br/>");
+                for (int i = 0; i < aov.Count; i++)
+                    sb.Append(aov[i].ToString() + "<br/>");
 
                 sb.Append("<hr/>");
                 sb.Append("</body></html>");
@@ -366,8 +366,8 @@ namespace MiteTro
 
                 sb.Append("</table>");
                 sb.Append("<hr/>");
-                for (int startme = 0; startme < aov.Count; startme++)
-                    sb.Append(aov[startme].ToString() + "<br/>");
+                for (int i = 0; i < aov.Count; i++)
+                    sb.Append(aov[i].ToString() + "<br/>");
 
                 sb.Append("<hr/>");
                 sb.Append("</body></html>");

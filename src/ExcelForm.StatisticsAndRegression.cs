@@ -163,12 +163,12 @@ namespace MiteTro
 
                 if (this.dataTable.Columns.Count > 0)
                 {
-                    this.correctioncolumnnamelistBox.Items.Clear();
+                    this.correlationcolumnnamelistBox.Items.Clear();
                     for (int i = 0; i < this.structuredataGridView.Rows.Count - 1; i++)
                     {
                         if (this.structuredataGridView.Rows[i].Cells[1].Value.ToString() == "Double")
                         {
-                            this.correctioncolumnnamelistBox.Items.Add(this.structuredataGridView.Rows[i].Cells[0].Value);
+                            this.correlationcolumnnamelistBox.Items.Add(this.structuredataGridView.Rows[i].Cells[0].Value);
                         }
                     }
                 }
@@ -224,17 +224,17 @@ namespace MiteTro
                 double[] TableSecondColumn = new double[this.dataTable.Rows.Count];
                 for (int i = 0; i < dataTable.Rows.Count; ++i)
                 {
-                    TableFirstColumn[i] = Double.Parse(dataTable.Rows[i][this.correctioncolumnnamelistBox.SelectedItems[0].ToString()].ToString());
-                    TableSecondColumn[i] = Double.Parse(dataTable.Rows[i][this.correctioncolumnnamelistBox.SelectedItems[1].ToString()].ToString());
+                    TableFirstColumn[i] = Double.Parse(dataTable.Rows[i][this.correlationcolumnnamelistBox.SelectedItems[0].ToString()].ToString());
+                    TableSecondColumn[i] = Double.Parse(dataTable.Rows[i][this.correlationcolumnnamelistBox.SelectedItems[1].ToString()].ToString());
                 }
 
-                resultBuilder.Append("<tr><td>" + this.correctioncolumnnamelistBox.SelectedItems[0].ToString() + "~"
-                    + this.correctioncolumnnamelistBox.SelectedItems[1].ToString() + " </td><td>" + CalculateCorrelation(TableFirstColumn, TableSecondColumn) + "</td></tr>");
+                resultBuilder.Append("<tr><td>" + this.correlationcolumnnamelistBox.SelectedItems[0].ToString() + "~"
+                    + this.correlationcolumnnamelistBox.SelectedItems[1].ToString() + " </td><td>" + CalculateCorrelation(TableFirstColumn, TableSecondColumn) + "</td></tr>");
 
 
 
 
-                ConfigureScatterChart(TableFirstColumn, TableSecondColumn, this.correctioncolumnnamelistBox.SelectedItems[0].ToString(), this.correctioncolumnnamelistBox.SelectedItems[1].ToString(), "Scatter Chart for " + this.correctioncolumnnamelistBox.SelectedItems[0].ToString() + "~" + this.correctioncolumnnamelistBox.SelectedItems[1].ToString() + "");
+                ConfigureScatterChart(TableFirstColumn, TableSecondColumn, this.correlationcolumnnamelistBox.SelectedItems[0].ToString(), this.correlationcolumnnamelistBox.SelectedItems[1].ToString(), "Scatter Chart for " + this.correlationcolumnnamelistBox.SelectedItems[0].ToString() + "~" + this.correlationcolumnnamelistBox.SelectedItems[1].ToString() + "");
 
                 resultBuilder.Append("</table><hr/>");
                 resultBuilder.Append("<img src='" + Application.StartupPath + "/chart1.png" + "' alt='scatter chart'/>");
@@ -245,7 +245,7 @@ namespace MiteTro
                 resultwebBrowser.DocumentText = resultBuilder.ToString();
                 tabControl1.SelectedIndex = 2;
                 MessageBox.Show("Correlation Calculation Completed!, result published in result tab!");
-                creatingLog.logentry("Correlation", (DateTime.Now).ToString("dd-MM-yyyy HH:mm"), "Guest", $"Correlation Calculated with  {this.correctioncolumnnamelistBox.SelectedItems[0].ToString()} and {this.correctioncolumnnamelistBox.SelectedItems[1].ToString()}.");
+                creatingLog.logentry("Correlation", (DateTime.Now).ToString("dd-MM-yyyy HH:mm"), "Guest", $"Correlation Calculated with  {this.correlationcolumnnamelistBox.SelectedItems[0].ToString()} and {this.correlationcolumnnamelistBox.SelectedItems[1].ToString()}.");
                 ProcessLogwebBrowser.DocumentText = creatingLog.getLogPage().ToString();
 
             }

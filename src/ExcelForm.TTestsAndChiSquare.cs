@@ -282,8 +282,8 @@ namespace MiteTro
                 al.Add($"Degrees of Freedom: {degreesOfFreedom} <br/>");
 
                 // Get Critical Value
-                ReadingTablesClass hoteling = new ReadingTablesClass();
-                double criticalValue = hoteling.chiSquareTable[degreesOfFreedom];
+                ReadingTablesClass tables = new ReadingTablesClass();
+                double criticalValue = tables.chiSquareTable[degreesOfFreedom];
                 al.Add($"Critical Value : {Math.Round(criticalValue,2)} <br/>");
 
                 // Print Result
@@ -416,7 +416,7 @@ namespace MiteTro
             return al;
         }
 
-        private void chisquaregoodnessbutton1_Click(object sender, EventArgs e)
+        private void chisquaregoodnessbutton_Click(object sender, EventArgs e)
         {
             try
             {
@@ -523,13 +523,13 @@ namespace MiteTro
             structuredataGridView.DataSource = dt;
             if (dataTable.Columns.Count > 0)
             {
-                correctioncolumnnamelistBox.Items.Clear();
+                correlationcolumnnamelistBox.Items.Clear();
 
                 for (int i = 0; i < structuredataGridView.Rows.Count - 1; i++)
                 {
                     if (structuredataGridView.Rows[i].Cells[1].Value.ToString() == "Double")
                     {
-                        correctioncolumnnamelistBox.Items.Add(structuredataGridView.Rows[i].Cells[0].Value);
+                        correlationcolumnnamelistBox.Items.Add(structuredataGridView.Rows[i].Cells[0].Value);
                     }
                 }
             }
@@ -568,7 +568,7 @@ namespace MiteTro
         }
 
         // List of Column Names for Logistic
-        private void button1_Click(object sender, EventArgs e)
+        private void reloadlogisticbutton_Click(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("Column Name");

@@ -25,20 +25,20 @@ namespace MiteTro
             return null;
         }
 
-        private Type GetColumnDataTypeTB(DataTable range, string col)
+        private Type GetColumnDataTypeTB(DataTable table, string col)
         {
-            int rowcount =0,colcount=0;          
+            int count =0,row=0;          
             //for removing 1st two rows 
-            for (rowcount = 0,colcount=0; rowcount < range.Rows.Count;colcount++)
+            for (count = 0,row=0; count < table.Rows.Count;row++)
             {
-                if (rowcount == 2)
+                if (count == 2)
                 {
-                    if (range.Rows[colcount][col] !=null)
+                    if (table.Rows[row][col] !=null)
                     {
-                        return range.Rows[colcount][col].GetType();
+                        return table.Rows[row][col].GetType();
                     }
                 }
-                rowcount++;
+                count++;
             }
             return null;
         }
@@ -453,7 +453,7 @@ namespace MiteTro
             }
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void conditionalcolumntoolStripButton_Click(object sender, EventArgs e)
         {
             try
             {
@@ -615,7 +615,7 @@ namespace MiteTro
             }
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void descriptivestatisticstoolStripButton_Click(object sender, EventArgs e)
         {
             try
             {

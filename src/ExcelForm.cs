@@ -88,7 +88,7 @@ namespace MiteTro
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label rowscountlabel;
         private System.Windows.Forms.Button removerowsbutton;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton conditionalcolumntoolStripButton;
         private System.Windows.Forms.TabPage conditionalcolumntabPage;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label23;
@@ -106,7 +106,7 @@ namespace MiteTro
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.ComboBox comparingvaluecomboBox;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStripButton descriptivestatisticstoolStripButton;
         private System.Windows.Forms.TabPage descriptivetabPage;
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.Button descriptiveStatsbutton;
@@ -116,7 +116,7 @@ namespace MiteTro
         private System.Windows.Forms.ToolStripButton CorrelationtoolStripButton;
         private System.Windows.Forms.TabPage CorrelationtabPage;
         private System.Windows.Forms.Label label28;
-        private System.Windows.Forms.ListBox correctioncolumnnamelistBox;
+        private System.Windows.Forms.ListBox correlationcolumnnamelistBox;
         private System.Windows.Forms.Label label29;
         private System.Windows.Forms.Button correlationbutton;
         private System.Windows.Forms.TabPage LinearRegressiontabPage;
@@ -170,7 +170,7 @@ namespace MiteTro
         private System.Windows.Forms.ComboBox chisquarefrequencycomboBox;
         private System.Windows.Forms.Label label50;
         private System.Windows.Forms.GroupBox groupBox3;
-        private System.Windows.Forms.Button chisquaregoodnessbutton1;
+        private System.Windows.Forms.Button chisquaregoodnessbutton;
         private System.Windows.Forms.ComboBox chisquareexpectedcomboBox;
         private System.Windows.Forms.Label label52;
         private System.Windows.Forms.ComboBox chisquareobservedcomboBox;
@@ -181,7 +181,7 @@ namespace MiteTro
         private System.Windows.Forms.Button reloadbutton;
         private System.Windows.Forms.Button reload1button;
         private System.Windows.Forms.Button reload2button;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button reloadlogisticbutton;
         private System.Windows.Forms.Button reload3button;
         private System.Windows.Forms.Button reload4button;
         private System.ComponentModel.IContainer components = null;

@@ -327,7 +327,7 @@ namespace MiteTro
             }
         }
 
-        static DataTable InnerJoinTables0(DataTable table1, DataTable table2, string commonColumn)
+        static DataTable InnerJoinTables(DataTable table1, DataTable table2, string commonColumn)
         {
             DataTable resultDataTable = new DataTable();
 
@@ -590,10 +590,10 @@ namespace MiteTro
             try
             {
                 // Perform the right join
-                DataTable leftresultDataTable = RightJoinTables(dataTable, dataTable2, table1comboBox.Text, table2comboBox.Text);
+                DataTable rightresultDataTable = RightJoinTables(dataTable, dataTable2, table1comboBox.Text, table2comboBox.Text);
 
                 // Display or use resultDataTable as needed
-                jointabledataGridView.DataSource = leftresultDataTable;
+                jointabledataGridView.DataSource = rightresultDataTable;
             }
             catch (Exception ex)
             {

@@ -239,7 +239,7 @@ namespace MiteTro
                     i1++;
                 }
 
-                ConfigureScatterChartTab(lables, values, charttextlistBox.SelectedItem.ToString(), chartnumberlistBox.SelectedItem.ToString(), "Test Title", chartypecomboBox.Text);
+                ConfigureChart(lables, values, charttextlistBox.SelectedItem.ToString(), chartnumberlistBox.SelectedItem.ToString(), "Test Title", chartypecomboBox.Text);
 
 
 
@@ -251,7 +251,7 @@ namespace MiteTro
             }
         }
 
-        private void ConfigureScatterChartTab(string[] xValues, double[] yValues, string xlable, string ylable, string title, string charttype)
+        private void ConfigureChart(string[] xValues, double[] yValues, string xlable, string ylable, string title, string charttype)
         {
 
             try

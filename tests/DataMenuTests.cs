@@ -74,7 +74,7 @@ namespace MiteTro.Tests
                 Assert.Contains("Quantity:Double", Structure(form));
 
                 // The numeric columns are still offered for statistics, here and in a window opened after.
-                Ui.Click(form, "toolStripButton2_Click");
+                Ui.Click(form, "descriptivestatisticstoolStripButton_Click");
                 string[] numeric = { "Quantity", "Price", "Discount", "Bought" };
                 Assert.Equal(numeric, Ui.Get<ListBox>(form, "descriptivestatlistBox").Items.Cast<object>());
                 ExcelForm next = Session.Open<ExcelForm>(main, "descriptiveStatisticsToolStripMenuItem");

@@ -66,7 +66,7 @@ namespace MiteTro.Tests
             var messages = Ui.Run(() =>
             {
                 ExcelForm form = OpenOnSales("correlationToolStripMenuItem");
-                Ui.Select(Ui.Get<ListBox>(form, "correctioncolumnnamelistBox"), "Units", "Price");
+                Ui.Select(Ui.Get<ListBox>(form, "correlationcolumnnamelistBox"), "Units", "Price");
                 Ui.Click(form, "correlationbutton_Click");
                 Assert.Equal(0.968637, (double)Ui.Call(form, "CalculateCorrelation", Units, Price), 6);
                 Assert.Contains("Correlation Calculated with  Units and Price.", Session.LogSheet);
