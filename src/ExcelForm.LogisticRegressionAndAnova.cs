@@ -17,7 +17,6 @@ namespace MiteTro
         {
             try
              {
-                         string trgColumn = logisticTargetlistBox.SelectedItem.ToString();
                          
                             DataTable copyData = new DataTable();
                             // Add columns matching the expected format
@@ -81,8 +80,7 @@ namespace MiteTro
                 {
                     dataTable.Columns.Remove(newcolumnName);
                 }
-                System.Type colType = System.Type.GetType("System.Double");
-                DataColumn newColumn = new DataColumn(newcolumnName, colType);
+                DataColumn newColumn = new DataColumn(newcolumnName, typeof(double));
                 dataTable.Columns.Add(newColumn);
                 int w = 0;
                 foreach (DataRow row in dataTable.Rows)
@@ -235,11 +233,9 @@ namespace MiteTro
                 sb.Append("Grouped Mean : " + avgValue.ToString("00.00"));
                 sb.Append("<table style='width:100%'><tr><td>" + annovacategorylistBox.SelectedItem.ToString() + "~ </td><td colspan='2'>" + annovanumericlistBox.SelectedItem.ToString() + "</td></tr>");
                 sb.Append("<tr><td>Column</td><td>Average</td><td>Sample</td></tr>");
-                int newgroup = 0;
                 foreach (var group in groups)
                 { 
                     sb.Append(string.Format("<tr><td>{0}</td><td>{1}</td><td>{2}</td></tr>", group.Category, Math.Round(group.AvgValue, 2), group.CountValue));
-                    newgroup++;
                 }
 
                 ArrayList aov = PerformOneWayAnova(copyData, annovacategorylistBox.SelectedItem.ToString(), annovanumericlistBox.SelectedItem.ToString());
@@ -316,7 +312,7 @@ namespace MiteTro
                 stats.Add(string.Format("dfW (Within-group degrees of freedom): {0}", dfW));
 
                 // Determine significance
-                double criticalValue = FInv(int.Parse(dfB.ToString()), int.Parse(dfW.ToString())); // F-critical value
+                double criticalValue = FInv((int)dfB, (int)dfW); // F-critical value
                 stats.Add(string.Format("Critical Value (α = {0}): {1}", 0.05, Math.Round(criticalValue, 2)));
                 bool significant = FStatistic > criticalValue;
                 stats.Add(string.Format("Is the F-Statistic significant? {0}", significant));

@@ -27,7 +27,6 @@ namespace MiteTro
                 resultBuilder.Append("<tr><td>Column Name</td><td>Sample</td><td>Mean</td><td>Median</td><td>Mode</td><td>Max</td><td>Min</td><td>Range</td><td>Variance(P)</td><td>Std Deviation(P)</td><td>Outlier Range</td><td>IQR</td><td>Skewness </td><td>Kurtosis </td></tr>");
                 for (int j = 0; j < this.descriptivestatlistBox.SelectedItems.Count; j++)
                 {
-                    ArrayList returnList = new ArrayList();
                     double[] TableFirstColumn = new double[this.dataTable.Rows.Count];
                     for (int i = 0; i < dataTable.Rows.Count; ++i)
                     {
@@ -117,7 +116,6 @@ namespace MiteTro
         {
             var sortedNumbers = numbers.OrderBy(n => n).ToArray();
 
-            int length = sortedNumbers.Length;
             double q1 = GetPercentile(sortedNumbers, 0.25);
             double q3 = GetPercentile(sortedNumbers, 0.75);
             double iqr = q3 - q1;
@@ -214,12 +212,10 @@ namespace MiteTro
             try
             {
                 StringBuilder resultBuilder = new StringBuilder();
-                resultBuilder.Clear();
                 resultBuilder.Append("<html><body>");
                 resultBuilder.Append("<table style='width:100%'>");
                 resultBuilder.Append("<tr><td>Column Name(s)</td><td>Correlation</td></tr>");
 
-                ArrayList returnList = new ArrayList();
                 double[] TableFirstColumn = new double[this.dataTable.Rows.Count];
                 double[] TableSecondColumn = new double[this.dataTable.Rows.Count];
                 for (int i = 0; i < dataTable.Rows.Count; ++i)
@@ -422,8 +418,7 @@ namespace MiteTro
             }
 
             // Create a new DataColumn object and set its properties.
-            Type columnType = Type.GetType("System.Double");
-            DataColumn column = new DataColumn(columnName, columnType);
+            DataColumn column = new DataColumn(columnName, typeof(double));
 
             // Add the new column to the DataTable.
             dataTable.Columns.Add(column);
@@ -461,8 +456,6 @@ namespace MiteTro
                 }
 
                 ArrayList returnList = PerformMultivariateLinearRegression(dataTable, "Y");
-
-                String x = "";
 
                 StringBuilder resultBuilder = new StringBuilder();
                 resultBuilder.Append("<html><body>");
@@ -557,12 +550,11 @@ namespace MiteTro
             string columnName = "Predicated_Y";
             if (dataTable.Columns.Contains(columnName))
             {
-                dataTable.Columns.Remove(dataTable.Columns[columnName].ColumnName);
+                dataTable.Columns.Remove(columnName);
             }
 
             // Create a new DataColumn object and set its properties.
-            Type columnType = Type.GetType("System.Double");
-            DataColumn column = new DataColumn(columnName, columnType);
+            DataColumn column = new DataColumn(columnName, typeof(double));
 
             // Add the new column to the DataTable.
             dataTable.Columns.Add(column);

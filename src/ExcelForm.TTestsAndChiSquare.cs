@@ -257,7 +257,7 @@ namespace MiteTro
                     for (int k = 0; k < columnsCount; k++)
                     {
                         expectedData[i, k] = (double)(rowTotals[i] * colTotals[k]) / totalSum;
-                        al.Add("<td>" + int.Parse(Math.Round(expectedData[i, k],0).ToString()) + "</td>");
+                        al.Add("<td>" + Convert.ToInt32(Math.Round(expectedData[i, k], 0)) + "</td>");
                     }
                     al.Add("</tr>");
                 }

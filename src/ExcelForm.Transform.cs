@@ -362,13 +362,12 @@ namespace MiteTro
                 colName = newcomputedcolumntextBox.Text;
                 if(dataTable.Columns.Contains(colName))
                 {
-                    dataTable.Columns.Remove(dataTable.Columns[colName].ColumnName);
+                    dataTable.Columns.Remove(colName);
                 }
                 string tempColumnName = colName + "_Temp";
 
                 // Use the tempColumnName to create a new column with the propper name and type
-                Type newType = Type.GetType("System.Double");
-                DataColumn newColumn = new DataColumn(tempColumnName, newType);
+                DataColumn newColumn = new DataColumn(tempColumnName, typeof(double));
                 dataTable.Columns.Add(newColumn);
 
                 // Iterate each row and copy the computed value
@@ -574,8 +573,7 @@ namespace MiteTro
                 string tempColumnName = colName + "_Temp";
 
                 // Use the tempColumnName to create a new column with the propper name and type
-                Type newType = Type.GetType("System.String");
-                DataColumn newColumn = new DataColumn(tempColumnName, newType);
+                DataColumn newColumn = new DataColumn(tempColumnName, typeof(string));
                 dataTable.Columns.Add(newColumn);
 
                 // Iterate each row and copy the condition result

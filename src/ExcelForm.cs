@@ -287,8 +287,6 @@ namespace MiteTro
 
                 for (int i = 1; i <= xlRange.Columns.Count; i++)
                 {
-                    Type dataType = GetColumnDataType(xlRange, i);
-
                     coloumnnames.Add(xlRange.Cells[1, i].Value2?.ToString() ?? "Column" + i); // a header cell left empty is named by its place
 
 

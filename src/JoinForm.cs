@@ -106,7 +106,6 @@ namespace MiteTro
                 // Define DataTable columns based on the Excel sheet
                 for (int col = 1; col <= range.Columns.Count; col++)
                 {
-                    Type columnDataType = GetColumnDataTypes(range, col);
                     columnNames.Add(range.Cells[1, col].Value2?.ToString() ?? "Column" + col); // a header cell left empty is named by its place
                     dataTable.Columns.Add((string)columnNames[col - 1]);
                 }
@@ -153,26 +152,6 @@ namespace MiteTro
 
         }
 
-        private Type GetColumnDataTypes(Excel.Range range, int col)
-        {
-            // Check the third cell in the column to determine the data type
-            int rowIndex = 0;
-            foreach (Excel.Range cell in range.Columns[col, Type.Missing].Cells)
-            {
-                if (rowIndex == 2)
-                {
-                    if (cell.Value2 != null)
-                    {
-                        return cell.Value2.GetType();
-                    }
-                }
-                rowIndex++;
-
-            }
-
-            return null;
-        }
-
         private void LoadExcelDataTable2(string filePath)
         {
             // Initialize Excel application and workbook
@@ -192,7 +171,7 @@ namespace MiteTro
 
                 for (int col = 1; col <= range.Columns.Count; col++)
                 {
-                    Type columnDataType = GetColumnDataTypes(range, col);
+                    Type columnDataType = GetColumnDataType(range, col);
                     dataTypes.Add(columnDataType?.Name);
 
                 }
@@ -202,7 +181,6 @@ namespace MiteTro
                 // Define DataTable columns based on the Excel sheet
                 for (int col = 1; col <= range.Columns.Count; col++)
                 {
-                    Type columnDataType = GetColumnDataType(range, col);
                     columnNames.Add(range.Cells[1, col].Value2?.ToString() ?? "Column" + col); // a header cell left empty is named by its place
                     dataTable2.Columns.Add((string)columnNames[col - 1]);
                 }

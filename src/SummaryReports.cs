@@ -79,12 +79,10 @@ namespace MiteTro
                 sb.Append("<table style='width:100%'><tr><td>" + charttextlistBox.SelectedItem.ToString() + " </td><td colspan='4'>" + chartnumberlistBox.SelectedItem.ToString() + "</td></tr>");
                 sb.Append("<tr><td></td><td>Total</td><td>Max</td><td>Min</td><td>Average</td><td>Sample</td></tr>");
 
-                int i1 = 0;
                 foreach (var item in groupedData)
                 {
 
                     sb.Append(string.Format("<tr><td>{0}</td><td>{1}</td><td>{2}</td><td>{3}</td><td>{4}</td><td>{5}</td></tr>", item.Category, item.SumValue, item.MaxValue, item.MinValue, Math.Round(item.AvgValue, 2), item.CountValue));
-                    i1++;
                 }
                 sb.Append("</table></body></html>");
                 chartsummarywebBrowser.DocumentText = sb.ToString();
@@ -267,7 +265,6 @@ namespace MiteTro
                 };
 
                 Series s = data;
-                s = data;
 
                 if (charttype == "Bar")
                 {

@@ -62,7 +62,7 @@ namespace MiteTro
                     if (s.Length > 2)
                     {
                         resultValue.Append(@"<table>");
-                        resultValue.AppendFormat(string.Format("<tr><td>#</td><td>{0}</td></tr>", i));
+                        resultValue.Append(string.Format("<tr><td>#</td><td>{0}</td></tr>", i));
                         resultValue.Append(string.Format("<tr><td>Date & Time </td><td>{0}</td></tr>", s[0]));
                         resultValue.Append(string.Format("<tr><td>User </td><td>{0}</td></tr>", s[1]));
                         resultValue.Append(string.Format("<tr><td>Transaction </td><td>{0}</td></tr>", s[2]));
