@@ -57,9 +57,9 @@ namespace MiteTro
                     }
                 }
             }
-            catch (Exception xxx)
+            catch (Exception ex)
             {
-                MessageBox.Show("Problem in populating data column to change data type." + xxx.Message, "Application Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Problem in populating data column to change data type." + ex.Message, "Application Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -196,9 +196,9 @@ namespace MiteTro
                     }
                 }
             }
-            catch (Exception xxx)
+            catch (Exception ex)
             {
-                MessageBox.Show("Problem in renaming the column header." + xxx.Message, "Application Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Problem in renaming the column header." + ex.Message, "Application Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -446,9 +446,9 @@ namespace MiteTro
                 }
                 MessageBox.Show("Rows Removed from Table !");
             }
-            catch (Exception rrr)
+            catch (Exception ex)
             {
-                MessageBox.Show("Problem in removing rows." + rrr.Message, "Application Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Problem in removing rows." + ex.Message, "Application Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
