@@ -53,9 +53,9 @@ namespace MiteTro
                 int FN = y.Zip(binaryPredictions, (actual, predicted) => actual == 1 && predicted == 0 ? 1 : 0).Sum();
 
                 double accuracy = (double)(TP + TN) / y.Length;
-                double precision = (double)TP / (TP + FP);
-                double recall = (double)TP / (TP + FN);
-                double f1Score = 2 * (precision * recall) / (precision + recall);
+                double precision = TP + FP == 0 ? 0 : (double)TP / (TP + FP); // no row predicted or actually 1: nothing found, 0
+                double recall = TP + FN == 0 ? 0 : (double)TP / (TP + FN);
+                double f1Score = precision + recall == 0 ? 0 : 2 * (precision * recall) / (precision + recall);
 
                 // Display evaluation matrix
                 var output = new System.Collections.ArrayList();

@@ -284,6 +284,8 @@ namespace MiteTro
                 chart1.Series.Add(scatterSeries);
                 chart1.ChartAreas["ScatterPlotArea"].AxisX.Title = xlable;
                 chart1.ChartAreas["ScatterPlotArea"].AxisY.Title = ylable;
+                chart1.Titles.Clear();
+                chart1.Titles.Add(new Title(title));
                 chart1.SaveImage(Application.StartupPath + "/chart1.png", ChartImageFormat.Png);
             }
             catch (Exception err)

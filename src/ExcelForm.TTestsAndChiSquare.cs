@@ -195,7 +195,7 @@ namespace MiteTro
                     string colValue = row[columnColumn].ToString();
                     int frequency = Convert.ToInt32(Math.Round(Convert.ToDouble( row[frequencyColumn].ToString()), 0));
 
-                    observedData[rowIndices[rowValue], columnIndices[colValue]] = frequency;
+                    observedData[rowIndices[rowValue], columnIndices[colValue]] += frequency; // rows of the same pair add up
                 }
 
                 int[] rowTotals = new int[rowsCount];
@@ -297,10 +297,10 @@ namespace MiteTro
                 string rowColumnHtml = WebUtility.HtmlEncode(rowColumn);
                 string columnColumnHtml = WebUtility.HtmlEncode(columnColumn);
                 al.Add($"H0: {rowColumnHtml} is independent of {columnColumnHtml}<br/>");
-                al.Add($"H0: {rowColumnHtml} is NOT independent of {columnColumnHtml}<br/>");
+                al.Add($"H1: {rowColumnHtml} is NOT independent of {columnColumnHtml}<br/>");
                 al.Add("OR<BR/>");
                 al.Add($"H0: {rowColumnHtml}  is not associated with {columnColumnHtml}<br/>");
-                al.Add($"H0: {rowColumnHtml} is associated with {columnColumnHtml}<br/>");
+                al.Add($"H1: {rowColumnHtml} is associated with {columnColumnHtml}<br/>");
             }
             catch (Exception ex)
             {
@@ -473,13 +473,13 @@ namespace MiteTro
             {
                 Boolean status = false;
                 DataRow dr = dt.NewRow();
-                for (int j = 0; j < structuredataGridView.Columns.Count; j++)
+                for (int j = 0; j < structuredataGridView.Rows.Count; j++)
                 {
-                    if (dataTable.Columns[i].ToString() == structuredataGridView.Columns[j].ToString())
+                    if (dataTable.Columns[i].ToString() == Convert.ToString(structuredataGridView.Rows[j].Cells[0].Value))
                     {
                         status = true;
                         dr[0] = structuredataGridView.Rows[j].Cells[0].Value;
-                        dr[1] = structuredataGridView.Rows[j].Cells[0].Value;
+                        dr[1] = structuredataGridView.Rows[j].Cells[1].Value;
                     }
                 }
 

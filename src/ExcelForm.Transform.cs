@@ -33,14 +33,14 @@ namespace MiteTro
             {
                 if (count == 2)
                 {
-                    if (table.Rows[row][col] !=null)
+                    if (table.Rows[row][col] != DBNull.Value)
                     {
                         return table.Rows[row][col].GetType();
                     }
                 }
                 count++;
             }
-            return null;
+            return table.Columns[col].DataType; // fewer than three rows, or an empty third cell: the column's own type
         }
 
         private void changetypetoolStripButton_Click(object sender, EventArgs e)
@@ -333,6 +333,12 @@ namespace MiteTro
 
                 for (int row = 0; row < dataTable.Rows.Count; row++)
                 {
+                     if (dataTable.Rows[row][computedcolumnnamescomboBox.Text] == DBNull.Value
+                         || (computedcolumn2namescomboBox.SelectedIndex != -1 && dataTable.Rows[row][computedcolumn2namescomboBox.Text] == DBNull.Value))
+                     {
+                         ComputedArrary.Add(DBNull.Value); // an empty cell leaves its result empty
+                         continue;
+                     }
                      double col1val = double.Parse(dataTable.Rows[row][computedcolumnnamescomboBox.Text].ToString());
                      double col2val = 0;
 
@@ -438,12 +444,13 @@ namespace MiteTro
         {
             try
             {
+                int removed = dataviewdataGridView.SelectedRows.Count;
                 foreach (DataGridViewRow row in dataviewdataGridView.SelectedRows)
                 {
                     dataTable.Rows.Remove(((DataRowView)row.DataBoundItem).Row);
-                    creatingLog.logentry("Row Removal", DateTime.Now.ToString("dd-MM-yyyy HH:mm"), "Guest", String.Format(" {0} Rows Removed", dataviewdataGridView.SelectedRows.Count));
-                    ProcessLogwebBrowser.DocumentText = creatingLog.getLogPage().ToString();
                 }
+                creatingLog.logentry("Row Removal", DateTime.Now.ToString("dd-MM-yyyy HH:mm"), "Guest", String.Format(" {0} Rows Removed", removed)); // once, with the count selected
+                ProcessLogwebBrowser.DocumentText = creatingLog.getLogPage().ToString();
                 MessageBox.Show("Rows Removed from Table !");
             }
             catch (Exception ex)

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -50,10 +51,17 @@ namespace MiteTro.Tests
                     Ui.Click(form, "changecolumndatatypebutton_Click");
                 }
                 Assert.Equal(new[] { "Region", "Product", "Units", "Price", "Discount", "Bought" }, Columns(GLClass.dt1));
+
+                // A table of two rows: the column is converted too, and stays.
+                Session.Import(main, Session.Workbook("two-rows.xlsx", ("Sheet1", new[] { new object[] { "Name", "Units" }, new object[] { "a", 1 }, new object[] { "b", 2 } })), "Sheet1");
+                ExcelForm small = Session.Open<ExcelForm>(main, "changeDataTypeToolStripMenuItem");
+                small.ChangeColumnDataType("Units", typeof(double));
+                Assert.Equal(new object[] { 1.0, 2.0 }, Column(GLClass.dt1, "Units"));
+                Assert.Equal(new[] { "Name:String", "Units:Double" }, Structure(small));
             });
-            Assert.Equal("Data Type Changed!", messages[0]);
-            Assert.Equal(3, messages.Count);
-            Assert.All(messages.Skip(1), message => Assert.StartsWith("Problem in changing Data Type.Input string was not in a correct format.", message));
+            Assert.Equal(new[] { "Data Type Changed!", "Data Type Changed!" }, new[] { messages[0], messages[3] });
+            Assert.Equal(4, messages.Count);
+            Assert.All(messages.Skip(1).Take(2), message => Assert.StartsWith("Problem in changing Data Type.Input string was not in a correct format.", message));
         }
 
         [Fact]
@@ -137,6 +145,8 @@ namespace MiteTro.Tests
                 Assert.Equal(10, grid.Rows.Count);
                 ExcelForm next = Session.Open<ExcelForm>(main, "descriptiveStatisticsToolStripMenuItem");
                 Assert.Equal(10, Ui.Get<DataGridView>(next, "dataviewdataGridView").Rows.Count);
+                Assert.Contains("Row Removal |  2 Rows Removed", Session.LogSheet);
+                Assert.Single(Session.LogSheet.Split('\n'), line => line.Contains("Row Removal"));
             });
             Assert.Equal(new[] { "Rows Removed from Table !" }, messages);
         }
@@ -166,8 +176,21 @@ namespace MiteTro.Tests
                 Assert.Equal(7, GLClass.dt1.Columns.Count);
                 Assert.Equal("Revenue", GLClass.dt2.Rows[6][0]);
                 Assert.Equal(7, GLClass.dt2.Rows.Count);
+
+                // An empty cell leaves its row's result empty; the other rows are computed.
+                Session.Import(main, Session.Workbook("empty-cell.xlsx", ("Sheet1", new[]
+                {
+                    new object[] { "Units", "Price" }, new object[] { 2, 2.5 }, new object[] { null, 3.0 }, new object[] { 4, 1.5 },
+                })), "Sheet1");
+                ExcelForm next = Session.Open<ExcelForm>(main, "addComputedColumnToolStripMenuItem");
+                Ui.Get<ComboBox>(next, "computedcolumnnamescomboBox").SelectedItem = "Units";
+                Ui.Get<ComboBox>(next, "operatorcomboBox").SelectedItem = "* | Multilication";
+                Ui.Get<ComboBox>(next, "computedcolumn2namescomboBox").SelectedItem = "Price";
+                Ui.Get<TextBox>(next, "newcomputedcolumntextBox").Text = "Revenue";
+                Ui.Click(next, "validatecomputedcolumnbutton_Click");
+                Assert.Equal(new object[] { 5.0, DBNull.Value, 6.0 }, Column(GLClass.dt1, "Revenue"));
             });
-            Assert.Equal(new[] { "Data Column Computed!", "Data Column Computed!" }, messages);
+            Assert.Equal(new[] { "Data Column Computed!", "Data Column Computed!", "Data Column Computed!" }, messages);
         }
 
         [Fact]

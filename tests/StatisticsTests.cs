@@ -51,6 +51,10 @@ namespace MiteTro.Tests
                 Ui.Click(form, "descriptiveStatsbutton_Click");
                 Assert.Contains("Descriptive Statistics Calculated for  Units,Price,", Session.LogSheet);
 
+                // Reload lists the columns by the types the structure grid gives them.
+                Ui.Click(form, "reloadbutton_Click");
+                Assert.Equal(new[] { "Units", "Price", "Discount", "Bought" }, columns.Items.Cast<object>().Select(o => o.ToString()));
+
                 Assert.Equal(13.5, form.CalculateMedian(Units));
                 Assert.Empty(form.CalculateMode(Units));
                 Assert.Equal(new[] { 1.0, 2.0 }, form.CalculateMode(new double[] { 1, 2, 1, 3, 2, 1, 2, 1, 2, 1, 3, 2 }));
@@ -83,6 +87,16 @@ namespace MiteTro.Tests
                     }
                 }
                 Assert.True(blue > 12 * 40, "the twelve points are drawn");
+                // Above the plot, in the middle, stands the chart's title.
+                bool title = false;
+                for (int x = image.Width / 2 - 40; x < image.Width / 2 + 40; x++)
+                {
+                    for (int y = 0; y < 18; y++)
+                    {
+                        title |= image.GetPixel(x, y).R < 128;
+                    }
+                }
+                Assert.True(title, "the title is drawn");
             }
         }
 
@@ -254,6 +268,13 @@ namespace MiteTro.Tests
 
                 string independence = string.Concat(Results(Ui.Call(form, "ChiSquareTestIndependance", GLClass.dt1, "Gender", "Choice", "Count")));
                 Assert.Contains("Chi-Square Statistic: 9.09 <br/>Degrees of Freedom: 1 <br/>Critical Value : 3.84 <br/>Significant association", independence);
+
+                // Rows of the same pair add up: M and Tea given as 12 and 8 count as 20.
+                DataTable split = GLClass.dt1.Copy();
+                split.Rows[0]["Count"] = "12";
+                split.Rows.Add("M", "Tea", "8", "0", "0");
+                string added = string.Concat(Results(Ui.Call(form, "ChiSquareTestIndependance", split, "Gender", "Choice", "Count")));
+                Assert.Contains("Chi-Square Statistic: 9.09 <br/>", added);
 
                 string fit = string.Concat(Results(Ui.Call(form, "ChiSquareGoodnessTest", GLClass.dt1)));
                 Assert.Equal("Chi-Square Statistic: 1.9 <br/>Degrees of Freedom: 3 <br/>Critical Value: 7.8147 <br/>Fail to reject the null hypothesis: No significant difference.", fit);

@@ -1,6 +1,6 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting, which Mono ships as a skeleton that throws.
 // It holds only the members SMART's chart forms call, and draws the chart itself with System.Drawing:
-// points, bars, columns, a line or pie slices of the series, with the axis titles, in the control and in SaveImage.
+// points, bars, columns, a line or pie slices of the series, with the chart's and the axis titles, in the control and in SaveImage.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -32,6 +32,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Legend : ChartNamedElement
     {
+    }
+
+    public class Title : ChartNamedElement
+    {
+        public Title(string text)
+        {
+            Text = text;
+        }
+
+        public string Text { get; set; }
     }
 
     public class Axis
@@ -110,6 +120,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Legends = new ChartNamedElementCollection<Legend>(this);
             ChartAreas = new ChartNamedElementCollection<ChartArea>(this);
             Series = new ChartNamedElementCollection<Series>(this);
+            Titles = new ChartNamedElementCollection<Title>(this);
             DoubleBuffered = true;
             ResizeRedraw = true;
             BackColor = Color.White;
@@ -120,6 +131,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public ChartNamedElementCollection<ChartArea> ChartAreas { get; }
 
         public ChartNamedElementCollection<Series> Series { get; }
+
+        public ChartNamedElementCollection<Title> Titles { get; }
 
         public void BeginInit()
         {
@@ -161,6 +174,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (plot.Width < 10 || plot.Height < 10)
             {
                 return;
+            }
+            using (var brush = new SolidBrush(ForeColor))
+            {
+                var top = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+                g.DrawString(string.Join(" ", Titles.Select(title => title.Text)), Font, brush, bounds.Left + bounds.Width / 2f, bounds.Top + 10, top);
             }
             if (Series[0].ChartType == SeriesChartType.Pie)
             {
