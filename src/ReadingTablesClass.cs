@@ -6,6 +6,7 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using MathNet.Numerics.Distributions;
 
   
 namespace MiteTro
@@ -29,7 +30,7 @@ namespace MiteTro
             try
             {
                 string file_path = Application.StartupPath + "/Documentation/FSTAT.csv";
-                StreamReader _read_line = new StreamReader(file_path);
+                using StreamReader _read_line = new StreamReader(file_path); // closed however the reading ends
                 int j = 1;
                 string _readline = _read_line.ReadLine();
 
@@ -48,6 +49,10 @@ namespace MiteTro
 
                     }
                 } 
+                else if (df1col > 0 & df2row > 0) // beyond the table: the same 5% point of the F distribution, to its four places
+                {
+                    resultvalue = Math.Round(FisherSnedecor.InvCDF(df1col, df2row, 0.95), 4);
+                }
                 
             }
      

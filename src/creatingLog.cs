@@ -16,7 +16,7 @@ namespace MiteTro
             try
             {
                 
-                StreamWriter sw = new StreamWriter(Application.StartupPath + "/Documentation/LogSheet.txt", true);
+                using StreamWriter sw = new StreamWriter(Application.StartupPath + "/Documentation/LogSheet.txt", true); // closed however the writing ends
                 sw.WriteLine(String.Format("{0}|{1} | {2} | {3}", datetime, user, transaction, processtext));
                 sw.Flush();
                 sw.Close();
@@ -34,7 +34,7 @@ namespace MiteTro
             try
             {
                 
-                StreamWriter sw = new StreamWriter(Application.StartupPath + "/Documentation/LogSheet.txt", false);
+                using StreamWriter sw = new StreamWriter(Application.StartupPath + "/Documentation/LogSheet.txt", false); // closed however the writing ends
                 sw.WriteLine(String.Format("Application Started | {0}", DateTime.Now.ToString("dd-MM-yyyy HH:mm")));
                 sw.Flush();
                 sw.Close();
@@ -52,7 +52,7 @@ namespace MiteTro
             try
             {
                 
-                StreamReader sr = new StreamReader(Application.StartupPath + "/Documentation/LogSheet.txt" );
+                using StreamReader sr = new StreamReader(Application.StartupPath + "/Documentation/LogSheet.txt" ); // closed however the reading ends
                 int i = 1;
                 string _logread = sr.ReadLine();
                 resultValue.Append(@"<html><body>");

@@ -229,7 +229,7 @@ namespace MiteTro.Tests
         {
             string folder = Path.Combine(Session.Folder, "export");
             Directory.CreateDirectory(folder);
-            File.Delete(Path.Combine(folder, "output.xls"));
+            File.Delete(Path.Combine(folder, "output.xlsx"));
             Ui.Run(() =>
             {
                 MainForm main = Session.Start();
@@ -238,7 +238,7 @@ namespace MiteTro.Tests
                 Ui.Get<ToolStripMenuItem>(main, "excelExportToolStripMenuItem").PerformClick();
             });
 
-            using (var stream = File.OpenRead(Path.Combine(folder, "output.xls")))
+            using (var stream = File.OpenRead(Path.Combine(folder, "output.xlsx")))
             using (var book = new XLWorkbook(stream))
             {
                 IXLWorksheet sheet = book.Worksheet(1);
@@ -254,7 +254,7 @@ namespace MiteTro.Tests
             }
 
             // A cancelled folder dialog saves nothing, not even to the root folder.
-            File.Delete("/output.xls");
+            File.Delete("/output.xlsx");
             Ui.Run(() =>
             {
                 MainForm main = Session.Start();
@@ -262,7 +262,7 @@ namespace MiteTro.Tests
                 Ui.CancelDialogs = true;
                 Ui.Get<ToolStripMenuItem>(main, "excelExportToolStripMenuItem").PerformClick();
             });
-            Assert.False(File.Exists("/output.xls"));
+            Assert.False(File.Exists("/output.xlsx"));
         }
 
         [Fact]

@@ -221,6 +221,13 @@ namespace MiteTro.Tests
             {
                 CultureInfo.CurrentCulture = culture;
             }
+
+            // Beyond the table's rows and columns, the same 5% points of the F distribution; the file is left closed.
+            Assert.Equal(3.2519, table.getFstatTableValues05(2, 37));
+            Assert.Equal(2.2776, table.getFstatTableValues05(12, 20));
+            using (File.Open(Application.StartupPath + "/Documentation/FSTAT.csv", FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+            }
         }
 
         [Fact]

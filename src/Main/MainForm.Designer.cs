@@ -266,7 +266,7 @@ namespace MiteTro
             this.reportsToolStripMenuItem});
             this.reportChartsToolStripMenuItem.Name = "reportChartsToolStripMenuItem";
             this.reportChartsToolStripMenuItem.Size = new System.Drawing.Size(94, 20);
-            this.reportChartsToolStripMenuItem.Text = "Report & Charts";
+            this.reportChartsToolStripMenuItem.Text = "Report && Charts";
             // 
             // reportsToolStripMenuItem
             // 

@@ -202,36 +202,42 @@ namespace MiteTro
         private void excelExportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var xlApp = new Excel.Application();
-            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add(Type.Missing);
-            Excel.Worksheet xlWorkSheet;
-            xlApp.Visible = true;
-            xlWorkSheet = xlWorkBook.Sheets["Sheet1"];
-            xlWorkSheet = xlWorkBook.ActiveSheet;
-            xlWorkSheet.Name = "Exported from CLSAT";
-            DataTable data = GLClass.dt1;
-            for (int i = 1; i < data.Columns.Count + 1; i++)
+            try
             {
-                xlWorkSheet.Cells[1, i] = data.Columns[i - 1].ColumnName;
-            }
-            for (int j = 0; j < data.Rows.Count; j++)
-            {
-                for (int k = 0; k < data.Columns.Count; k++)
+                Excel.Workbook xlWorkBook = xlApp.Workbooks.Add(Type.Missing);
+                Excel.Worksheet xlWorkSheet;
+                xlApp.Visible = true;
+                xlWorkSheet = xlWorkBook.Sheets["Sheet1"];
+                xlWorkSheet = xlWorkBook.ActiveSheet;
+                xlWorkSheet.Name = "Exported from CLSAT";
+                DataTable data = GLClass.dt1;
+                for (int i = 1; i < data.Columns.Count + 1; i++)
                 {
-                    xlWorkSheet.Cells[j + 2, k + 1] = data.Rows[j][k].ToString();
+                    xlWorkSheet.Cells[1, i] = data.Columns[i - 1].ColumnName;
+                }
+                for (int j = 0; j < data.Rows.Count; j++)
+                {
+                    for (int k = 0; k < data.Columns.Count; k++)
+                    {
+                        xlWorkSheet.Cells[j + 2, k + 1] = data.Rows[j][k].ToString();
+                    }
+                }
+
+                var path = "";
+                if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    path = folderBrowserDialog1.SelectedPath;
+                }
+                if (path != "") // a cancelled folder dialog saves nothing
+                {
+                    xlWorkBook.SaveAs(path + @"/output.xlsx", Type.Missing, Type.Missing, Type.Missing,
+                        Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 }
             }
-
-            var path = "";
-            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            finally
             {
-                path = folderBrowserDialog1.SelectedPath;
+                xlApp.Quit(); // however the export ended, so that no Excel stays running
             }
-            if (path != "") // a cancelled folder dialog saves nothing
-            {
-                xlWorkBook.SaveAs(path + @"/output.xls", Type.Missing, Type.Missing, Type.Missing,
-                    Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            }
-            xlApp.Quit();
         }
     }
 }
